@@ -1,0 +1,86 @@
+using System;
+using System.ComponentModel;
+using Welririx.UI.Web.Controls;
+using System.Web;
+using System.Web.SessionState;
+using System.Web.UI;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+using Welririx.Property;
+
+namespace Welririx.AssetManagement.Storm
+{
+  /// <summary>
+  /// Code-behind for the create service inspection page for lift stations. Its controls are bound
+  /// by ID to the markup that STLSCreateServiceInspApplet opens.
+  /// </summary>
+  public class STLSCreateServiceInspection : Welririx.UI.Web.Controls.Page
+  {
+    protected Welririx.UI.Web.Controls.EditBox inspType;
+    protected Welririx.UI.Web.Controls.EditBox description;
+    protected Welririx.UI.Web.Controls.NavigationBar NavigationBar1;
+    protected Welririx.UI.Web.Controls.Button saveButton;
+    protected Welririx.UI.Web.Controls.Button button2;
+    protected Welririx.UI.Web.Controls.Button closeButton;
+    protected Welririx.UI.Web.Controls.EditBox inspTypeEditBox;
+    protected Welririx.UI.Web.Controls.Button previous1Button;
+    protected Welririx.UI.Web.Controls.EditBox assetLengthEditBox;
+    protected Welririx.UI.Web.Controls.EditBox assetWidthEditBox;
+    protected Welririx.UI.Web.Controls.EditBox completedDateEditBox;
+    protected Welririx.UI.Web.Controls.EditBox completedByEditBox;
+    protected Welririx.UI.Web.Controls.EditBox crewEditBox;
+    protected Welririx.UI.Web.Controls.EditBox crewLeaderEditBox;
+    protected Welririx.UI.Web.Controls.EditBox expireDateEditBox;
+    protected Welririx.UI.Web.Controls.EditBox scheduledDateEditBox;
+    protected Welririx.UI.Web.Controls.EditBox startDateEditBox;
+    protected Welririx.UI.Web.Controls.GroupBox scheduleGroupBox;
+    protected Welririx.UI.Web.Controls.Button infoButton;
+    protected Welririx.UI.Web.Controls.GridColumn gridSampleKey;
+    protected Welririx.UI.Web.Controls.GridColumn gridUnitNumber;
+    protected Welririx.UI.Web.Controls.GridColumn gridDesc;
+    protected Welririx.UI.Web.Controls.GridColumn gridLength;
+    protected Welririx.UI.Web.Controls.GridColumn gridWidth;
+    protected Welririx.UI.Web.Controls.GridColumn gridArea;
+    protected Welririx.UI.Web.Controls.GroupBox CommentGroupBox;
+    protected Welririx.UI.Web.Controls.HTMLComments HTMLComments1;
+    protected Welririx.UI.Web.Controls.AssetControl ACAsset;
+    protected Welririx.UI.Web.Controls.DropDownBox ddbLengthUOM;
+    protected Welririx.UI.Web.Controls.DropDownBox ddbWidthUOM;
+    protected Welririx.UI.Web.Controls.AttachmentsCtl AttachmentsCtl1;
+    protected Welririx.UI.Web.Controls.EditBox ebPlanKey;
+    protected Welririx.UI.Web.Controls.GroupBox InspTypeGroupBox;
+    protected Welririx.UI.Web.Controls.EditBox ebServiceRequest;
+
+    /// <summary>
+    /// The header title is set on every load, postbacks included.
+    /// </summary>
+    private void Page_Load(object sender, System.EventArgs e)
+    {
+      //Set the appropriate header title
+      HeaderTitle = "Create Service Inspection";
+    }
+
+    #region Web Form Designer generated code
+    override protected void OnInit(EventArgs e)
+    {
+      //
+      // CODEGEN: This call is required by the ASP.NET Web Form Designer.
+      //
+      InitializeComponent();
+      // InitializeComponent must run before base.OnInit, so that Page_Load is subscribed before
+      // the page lifecycle moves on to Load.
+      base.OnInit(e);
+    }
+		
+    /// <summary>
+    /// Required method for Designer support - do not modify
+    /// the contents of this method with the code editor.
+    /// </summary>
+    private void InitializeComponent()
+    {
+      this.Load += new System.EventHandler(this.Page_Load);
+
+    }
+    #endregion
+  }
+}

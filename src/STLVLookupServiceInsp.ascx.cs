@@ -1,0 +1,60 @@
+using System;
+using System.ComponentModel;
+using System.Web;
+using System.Web.UI.WebControls;
+using System.Web.UI.HtmlControls;
+
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Queries;
+using Welririx.UI.Web.Controls;
+
+
+namespace Welririx.AssetManagement.Storm
+{
+	/// <summary>
+	///		Summary description for STLVLookupServiceInsp.
+	/// </summary>
+    public class STLVLookupServiceInsp : System.Web.UI.UserControl
+	{
+		protected Welririx.UI.Web.Controls.EditBox inspTypeEditBox;
+		protected Welririx.UI.Web.Controls.GroupBox GroupBox1;
+		protected Welririx.UI.Web.Controls.AssetControl acAsset;
+		protected Welririx.UI.Web.Controls.SearchRange srSchedDate;
+		protected Welririx.UI.Web.Controls.SearchRange srCompDate;
+		protected Welririx.UI.Web.Controls.Grid gLookupInsp;
+		protected Welririx.UI.Web.Controls.NavigationBar NavigationBar1;
+		protected Welririx.UI.Web.Controls.EditBox ebInspNum;
+		protected Welririx.UI.Web.Controls.SearchGridLayout SearchGridLayout1;
+
+		private void Page_Load(object sender, System.EventArgs e)
+		{
+			// Put user code to initialize the page here
+		}
+
+		#region Web Form Designer generated code
+		/// <summary>
+		/// Event wiring has to come before base.OnInit.
+		/// </summary>
+		override protected void OnInit(EventArgs e)
+		{
+			//
+			// CODEGEN: This call is required by the ASP.NET Web Form Designer.
+			//
+			InitializeComponent();
+			base.OnInit(e);
+		}
+		
+		/// <summary>
+		///		Required method for Designer support - do not modify
+		///		the contents of this method with the code editor.
+		/// </summary>
+        #pragma warning disable 1591 // disable the xml comment warning 
+		private void InitializeComponent()
+		{    
+			this.Load += new System.EventHandler(this.Page_Load);
+		}
+        #pragma warning restore 1591 // enable the xml comment warning 
+        #endregion
+	}
+}

@@ -1,0 +1,31 @@
+namespace Welririx.AssetManagement.Storm {
+  using System.Web;
+  using System.Web.Security;
+  using System.Web.UI;
+  using System.Web.UI.WebControls;
+  using System.Web.UI.WebControls.WebParts;
+  using System.Web.UI.HtmlControls;
+  using Welririx.Core;
+  using Welririx.UI.Web.Controls;
+
+  /// <summary>
+  /// Summary description for STNDServiceInspTypeObsDetailApplet.
+  /// </summary>
+
+  public class STNDServiceInspTypeObsDetailApplet : Welririx.AssetManagement.AssetServiceInspTypeObsDetailApplet {
+    #region Overridables
+
+    /// <summary>
+    /// Registers the observation type bound as InspTypeObs after the base defaults run.
+    /// </summary>
+    protected override Result SetDefaultValues() {
+      Result r = base.SetDefaultValues();
+
+      // If any of the following one applet has changed, we need to implement them in the constructor.
+      this.CompList.Add("Welririx.AssetManagement.Storm.STNDServiceInspectionTypeObservation", "InspTypeObs");
+
+      return r;
+    }
+    #endregion
+  }
+}
