@@ -69,7 +69,7 @@ namespace Welririx.AssetManagement.Storm
 		protected DropDownBox ddbLengthUOM;
 		protected EditBox assetWidthEditBox;
 		protected DropDownBox ddbWidthUOM;
-		protected Button infoButton;
+		protected Welririx.UI.Web.Controls.Button infoButton;
 		protected GroupBox GroupBox1;
 		protected EditBox scheduledDateEditBox;
 		protected EditBox crewEditBox;

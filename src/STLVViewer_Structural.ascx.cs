@@ -37,8 +37,8 @@ namespace Welririx.AssetManagement.Storm
 		protected EditBox EBUpSlope;
 		protected EditBox EBDownSlope;
 		protected EditBox EBSeismicResist;
-		protected CheckBox cbUpFilterLayer;
-		protected CheckBox cbDownFilterLayer;
+		protected Welririx.UI.Web.Controls.CheckBox cbUpFilterLayer;
+		protected Welririx.UI.Web.Controls.CheckBox cbDownFilterLayer;
 		protected DropDownBox ddbLengthUOM;
 		protected DropDownBox ddbWidthUOM;
 		protected DropDownBox ddbHeightUOM;

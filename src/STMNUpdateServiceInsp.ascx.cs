@@ -14,7 +14,6 @@ using Welririx.Modules.ModuleHelpers;
 using Welririx.Property;
 using Welririx.Core.Data;
 using Welririx.Common.Web.Controls;
-using Welririx.AttachmentsCtl;
 using Welririx.HtmlCommentsCtl;
 
 namespace Welririx.AssetManagement.Storm

@@ -7,7 +7,6 @@ namespace Welririx.AssetManagement.Storm
 	using Welririx.Core.Common;
 	using Welririx.Core.Security;
 	using Welririx.Core.Meta;
-	using Welririx.Object.Client;
 	using Welririx.UI.Framework;
 	using Welririx.UI.Web.Controls;
 	using Welririx.AssetManagement;

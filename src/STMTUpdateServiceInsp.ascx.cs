@@ -6,7 +6,6 @@ using System.Web.UI.WebControls;
 using System.Web.UI.HtmlControls;
 using Welririx.UI.Web.Controls;
 using Welririx.Core.SiteManager;
-using Welririx.Core.Context;
 using Welririx.UI.Web;
 using Welririx.Wams;
 using Welririx.Wams.Engine.Containers;

@@ -5,7 +5,6 @@ using Welririx.Core.Validation;
 using Welririx.Core.Browsing;
 using Welririx.UI.Web;
 using Welririx.Core.Data;
-using Welririx.Core.Context;
 using Welririx.Security;
 using Welririx.Web.Controls;
 using Welririx.Database;
