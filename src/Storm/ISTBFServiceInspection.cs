@@ -1,0 +1,12 @@
+using Welririx.Core;
+using Welririx.Core.Business;
+
+namespace Welririx.AssetManagement.Storm
+{
+	/// <summary>Service inspection of a storm backflow preventer.</summary>
+	public interface ISTBFServiceInspection : IComponent
+	{
+		/// <summary>Number (key) of the inspection.</summary>
+		int InspectionNumber { get; set; }
+	}
+}
