@@ -76,7 +76,7 @@ namespace Welririx.AssetManagement.Storm
             Result l_result = Result.Success;
             // The first parameter is passed as the popup's modal flag and the second is the
             // current meter type text, which the popup keeps in session to seed its search.
-            object[] l_oParameters = { true, GetControlValContaining<string>("EBMeterType") };
+            object[] l_oParameters = { true, GetControlValueContaining<string>("EBMeterType") };
 
             if (l_result.IsSuccess)
                 l_result += this.CallChildApplet("Welririx.AssetManagement.Storm.MeterTypePopupApplet", new EventDelegate(OnMeterTypePopupClosed), l_oParameters);

@@ -127,7 +127,7 @@ namespace Welririx.AssetManagement.Storm
 							{
 								result = Result.Success;
 								string errorMessage = "IDExists";
-								result += this.LoadLocalString(ref errorMessage, IDExists);
+								result += this.LoadLocalString(ref errorMessage, "IDExists");
 								OpenMessageBox(errorMessage);
 							}
 							else
@@ -149,7 +149,7 @@ namespace Welririx.AssetManagement.Storm
 									int AssetKey = unit.AssetKey;
 									string AssetID = unit.ID;
 									string safety = "SuccessAdded";
-									result += this.LoadLocalString(ref safety, this.SuccessAdded);
+									result += this.LoadLocalString(ref safety, "SuccessAdded");
 
 									result += CallChildApplet(
 										"Welririx.AssetManagement.AssetManagementStatusApplet",

@@ -1,0 +1,110 @@
+// Stand-in for the maker's framework (Welririx.Search): the search applet, whose view holds
+// criteria controls and a result grid filled from the component table the grid names.
+using System;
+using System.Linq;
+using Welririx.Core;
+using Welririx.Core.Business;
+using Welririx.Core.Data;
+using Welririx.UI.Web;
+using Welririx.UI.Web.Controls;
+
+namespace Welririx.Search
+{
+	/// <summary>
+	/// A search screen. Its view (by default ~/Search/&lt;applet class&gt;.ascx) has a grid with a
+	/// Moniker (the component class searched) and criteria controls; a criterion with a SearchField
+	/// ("Table.Column") becomes a condition. Double-clicking a row (SelectRecord) closes the search
+	/// and hands the row's key to the caller.
+	/// </summary>
+	public class SearchApplet : ChildVisualApplet
+	{
+		private DBOperativeCollection m_InitialOps;
+		private bool m_SearchOnLoad;
+
+		public virtual Result PerformSearch() { return PerformSearch(CriteriaOperatives(), false); }
+
+		/// <summary>Fills the result grid with the rows that meet the conditions (and the ones InitView was given).</summary>
+		protected virtual Result PerformSearch(DBOperativeCollection p_WhereClauses, bool p_IsSubstitute)
+		{
+			GridState l_Grid = ResultGrid();
+			if (l_Grid == null || string.IsNullOrEmpty(l_Grid.Moniker)) return new Result(30170, ResultSeverity.Error, "The search view has no result grid");
+			Type l_Type = TypeFinder.Find(l_Grid.Moniker);
+			if (l_Type == null) return new Result(30171, ResultSeverity.Error, "No component class " + l_Grid.Moniker);
+			var l_Ops = new DBOperativeCollection();
+			if (m_InitialOps != null && !p_IsSubstitute) foreach (IDOperative l_Op in m_InitialOps) l_Ops.Add(l_Op);
+			if (p_WhereClauses != null) foreach (IDOperative l_Op in p_WhereClauses) l_Ops.Add(l_Op);
+			var l_Table = BusinessComponent.Search(l_Type, l_Ops, null);
+			if (string.IsNullOrEmpty(l_Grid.KeyColumn) || l_Grid.KeyColumn == "PrimaryColumn") l_Grid.KeyColumn = BusinessComponent.KeyName(l_Type);
+			l_Grid.AddData(l_Table, false);
+			return l_Table.Rows.Count == 0 ? Result.NoDataFound : Result.Success;
+		}
+
+		/// <summary>The grid of the search view: sGrid, else the first grid that names a component class.</summary>
+		protected GridState ResultGrid()
+		{
+			var l_Grids = Page == null ? Enumerable.Empty<Grid>() : Page.All<Grid>();
+			Grid l_Grid = l_Grids.FirstOrDefault(g => g.ID == "sGrid") ?? l_Grids.FirstOrDefault(g => !string.IsNullOrEmpty(g.Moniker));
+			if (l_Grid != null) return l_Grid.State;
+			return GetControlValueContaining("sGrid") as GridState;
+		}
+
+		/// <summary>Conditions from the view's criteria controls that carry a SearchField.</summary>
+		protected DBOperativeCollection CriteriaOperatives()
+		{
+			var l_Ops = new DBOperativeCollection();
+			if (Page == null) return l_Ops;
+			foreach (var l_Ctl in Page.All<WControl>())
+			{
+				string l_Field = l_Ctl.Attributes["SearchField"];
+				var l_Value = l_Ctl as IValueControl;
+				if (string.IsNullOrEmpty(l_Field) || l_Value == null) continue;
+				var l_Range = l_Ctl as SearchRange;
+				if (l_Range != null)
+				{
+					if (l_Range.From.Trim().Length > 0) l_Ops.Add(new IDOperativeByCommonID(null, l_Field, ComparisonOperator.G_E, l_Range.From.Trim()));
+					if (l_Range.To.Trim().Length > 0) l_Ops.Add(new IDOperativeByCommonID(null, l_Field, ComparisonOperator.L_E, l_Range.To.Trim() + (l_Range.To.Trim().Length == 10 ? " 23:59:59" : "")));
+					continue;
+				}
+				string l_Text = l_Value.Value.CastToString().Trim();
+				if (l_Text.Length == 0) continue;
+				ComparisonOperator l_Op = l_Ctl is DropDownBox ? ComparisonOperator.Equals : ComparisonOperator.BEGINS;
+				l_Ops.Add(new IDOperativeByCommonID(null, l_Field, l_Op, l_Text));
+			}
+			return l_Ops;
+		}
+
+		public Result InitView(bool isModal, bool b) { return InitView(isModal, b, "~/Search/" + GetType().Name + ".ascx"); }
+		public Result InitView(bool isModal, bool b, string url) { return InitView(isModal, b, url, null); }
+
+		/// <summary>Opens the search view; with b set the search runs when the view first shows.</summary>
+		public Result InitView(bool isModal, bool b, string url, DBOperativeCollection ops)
+		{
+			m_InitialOps = ops;
+			m_SearchOnLoad = b;
+			return OpenModalWindow(url, Width, Height, null);
+		}
+
+		protected override Result InitialLoad()
+		{
+			Result r = base.InitialLoad();
+			if (m_SearchOnLoad) r += PerformSearch();
+			return r;
+		}
+
+		/// <summary>Adds "not expired": no ExpireDate, or one after today.</summary>
+		public Result AddExpireOperative(DBOperativeCollection ops, string connection, string name)
+		{
+			var l_Expire = new DBOperativeCollection();
+			l_Expire.Add(new IDOperativeByCommonID(connection, name + ".ExpireDate", ComparisonOperator.G_E, "null"));
+			l_Expire.Add(new IDOperativeByCommonID(connection, name + ".ExpireDate", ComparisonOperator.G, ServerApplication.GetDateToday()));
+			ops.Add(new IDOpNestCollection(l_Expire, Concatinator.OR_With_Next, Concatinator.AND_With_Next));
+			return Result.Success;
+		}
+
+		/// <summary>Closes the search and hands the chosen row's key to the caller.</summary>
+		public virtual Result SelectRecord(string key)
+		{
+			return CloseModalView(true, key);
+		}
+	}
+}
