@@ -163,7 +163,7 @@ namespace Welririx.AssetManagement.Storm
                         // pop-up still opens but Save is disabled.
                         if (CurrentUser.HasAccess(8668) == false)
                         {
-                            res += this.EnableDisableNavigationButton("nbMeterReaderCode", "btnSave", false);
+                            res += this.EnableDisableNavigationButton("nbMeterReaderCode", "btnSave", true);
                         }
                     }
                 }
@@ -174,7 +174,7 @@ namespace Welririx.AssetManagement.Storm
                     {
                         if (CurrentUser.HasAccess(8267) == false)
                         {
-                            res += this.EnableDisableNavigationButton("nbMeterReaderCode", "btnSave", false);
+                            res += this.EnableDisableNavigationButton("nbMeterReaderCode", "btnSave", true);
                         }
                     }
                 }

@@ -217,7 +217,7 @@ namespace Welririx.Core.Security
 {
 	/// <summary>
 	/// Sign-in stand-in: every right is granted unless the appSetting DeniedRights (comma separated
-	/// right numbers) lists it.
+	/// right numbers), or the environment variable STORM_DENIED_RIGHTS in its place, lists it.
 	/// </summary>
 	public class UserInfo
 	{
@@ -225,7 +225,7 @@ namespace Welririx.Core.Security
 
 		public bool HasAccess(int accessId)
 		{
-			string l_Denied = ConfigurationManager.AppSettings["DeniedRights"] ?? "";
+			string l_Denied = Environment.GetEnvironmentVariable("STORM_DENIED_RIGHTS") ?? ConfigurationManager.AppSettings["DeniedRights"] ?? "";
 			foreach (string l_Right in l_Denied.Split(new[] { ',', ' ' }, StringSplitOptions.RemoveEmptyEntries))
 			{
 				if (l_Right.Trim() == accessId.ToString(CultureInfo.InvariantCulture)) return false;

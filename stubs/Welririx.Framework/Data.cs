@@ -114,7 +114,7 @@ namespace Welririx.Core.Data
 		}
 	}
 
-	/// <summary>The SQLite file behind the stand-in components (appSetting DatabaseFile, else App_Data/storm.db).</summary>
+	/// <summary>The SQLite file behind the stand-in components (STORM_DB, else the appSetting DatabaseFile, else App_Data/storm.db).</summary>
 	public static class Database
 	{
 		private static string m_Path;
@@ -127,7 +127,7 @@ namespace Welririx.Core.Data
 				if (m_Path == null)
 				{
 					string l_Root = System.Web.Hosting.HostingEnvironment.ApplicationPhysicalPath ?? AppDomain.CurrentDomain.BaseDirectory;
-					string l_File = ConfigurationManager.AppSettings["DatabaseFile"] ?? System.IO.Path.Combine("App_Data", "storm.db");
+					string l_File = Environment.GetEnvironmentVariable("STORM_DB") ?? ConfigurationManager.AppSettings["DatabaseFile"] ?? System.IO.Path.Combine("App_Data", "storm.db");
 					m_Path = System.IO.Path.Combine(l_Root, l_File);
 				}
 				return m_Path;
