@@ -11,7 +11,7 @@ namespace Welririx.AssetManagement
 	/// Base of the observation list of an inspection type: shows the observation collection under m_CL_SERVINSPTYPEOBS
 	/// and edits one observation under m_CL_OBSERVATION, through the popup m_APP_SERVDETAILPOP.
 	/// </summary>
-	public class AssetServiceInspTypeObsInfoApplet : ChildVisualApplet
+	public class AssetServiceInspTypeObsInfoApplet : AssetInspectionSetupApplet
 	{
 		/// <summary>CompList key of the observation collection.</summary>
 		protected string m_CL_SERVINSPTYPEOBS
@@ -35,6 +35,62 @@ namespace Welririx.AssetManagement
 		protected virtual string m_MON_SERVINSPTYPEOBS
 		{
 			get { return string.Empty; }
+		}
+
+		/// <summary>Lists the observations of the inspection type with the key, with a new observation in the form.</summary>
+		public override Result InitView(object p_InspType)
+		{
+			Result r = Result.Success;
+			SaveStateValue("InspType", Converter.CastToInt(p_InspType));
+			Binder.Set(this, m_CL_SERVINSPTYPEOBS + ".MasterComponent", p_InspType);
+			r += CompList.GetByID(m_CL_SERVINSPTYPEOBS).Load();
+			r += NewListRecord();
+			r += OpenSetupView("AssetServiceInspTypeObsInfo.ascx", "Inspection type observations");
+			return r;
+		}
+
+		protected override Result InitialLoad()
+		{
+			Result r = base.InitialLoad();
+			SetOpenRule("gdObservations", "OnSelectObservation");
+			return r;
+		}
+
+		/// <summary>Opens the observation of the row in the form.</summary>
+		public Result OnSelectObservation(object p_Key)
+		{
+			return OpenRecord(m_CL_OBSERVATION, m_MON_SERVINSPTYPEOBS, p_Key);
+		}
+
+		public Result OnNewObservation()
+		{
+			return NewListRecord();
+		}
+
+		/// <summary>Adds or changes the observation in the form; its code must be new within the inspection type.</summary>
+		public Result OnSaveObservation()
+		{
+			return SaveListRecord(m_CL_OBSERVATION, m_CL_SERVINSPTYPEOBS, "gdObservations");
+		}
+
+		/// <summary>Picks or makes the observation's detail page through the popup.</summary>
+		public Result OnObsDetailPagePop()
+		{
+			return CallChildApplet(m_APP_SERVDETAILPOP, new EventDelegate(OnObsDetailPagePicked));
+		}
+
+		private Result OnObsDetailPagePicked(params object[] p_Values)
+		{
+			if (p_Values.Length > 0) ((ServiceInspectionTypeObservation)CompList.GetByID(m_CL_OBSERVATION)).DetailPage = Converter.CastToString(p_Values[0]);
+			return Result.Success;
+		}
+
+		/// <summary>A new observation of the inspection type in the form.</summary>
+		protected override Result NewListRecord()
+		{
+			Result r = NewRecord(m_CL_OBSERVATION, m_MON_SERVINSPTYPEOBS);
+			if (r.IsSuccess) ((ServiceInspectionTypeObservation)CompList.GetByID(m_CL_OBSERVATION)).InspectionType.InspectionType = GetStateValue<int>("InspType");
+			return r;
 		}
 	}
 }

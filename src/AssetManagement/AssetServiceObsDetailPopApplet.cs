@@ -8,22 +8,11 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement
 {
 	/// <summary>
-	/// Base of the observation detail popup: same actions as the detail popup, bound to the inspection observation m_MON_SERVINSPOBS.
+	/// Base of the observation detail popup: the detail popup's actions and view, for the detail page of an
+	/// observation; m_MON_SERVINSPOBS names the inspection observation.
 	/// </summary>
-	public class AssetServiceObsDetailPopApplet : ChildVisualApplet
+	public class AssetServiceObsDetailPopApplet : AssetServiceDetailPopApplet
 	{
-		/// <summary>Applet that creates a type detail.</summary>
-		protected virtual string m_APP_SERVINSPCREATEDETAIL
-		{
-			get { return string.Empty; }
-		}
-
-		/// <summary>Applet that picks a detail page.</summary>
-		protected virtual string m_APP_SERVINSPDETAILPAGESEL
-		{
-			get { return string.Empty; }
-		}
-
 		/// <summary>Moniker of the service inspection observation component.</summary>
 		protected virtual string m_MON_SERVINSPOBS
 		{

@@ -5,6 +5,7 @@ using System.Collections;
 using System.Collections.Generic;
 using System.Data;
 using System.Globalization;
+using System.Linq;
 using System.Reflection;
 using System.Text;
 using Mono.Data.Sqlite;
@@ -95,8 +96,8 @@ namespace Welririx.Core.Business
 
 	/// <summary>
 	/// Base of the business components: one SQLite table named after the class, one column per
-	/// scalar property, a nested object's scalar properties as Object_Property. The table is made,
-	/// and missing columns added, on first use.
+	/// scalar property, a nested object's scalar properties as Object_Property (deeper ones as
+	/// Object_Property_Sub). The table is made, and missing columns added, on first use.
 	/// </summary>
 	public abstract class BusinessComponent : IComponent
 	{
@@ -125,28 +126,33 @@ namespace Welririx.Core.Business
 		/// <summary>The name of the component class's key property.</summary>
 		public static string KeyName(Type type) { return KeyOf(type).Name; }
 
-		/// <summary>The stored columns: (column, property, nested property or null).</summary>
-		private List<Tuple<string, PropertyInfo, PropertyInfo>> Columns
+		/// <summary>The stored columns: (column, property path); a nested object's scalars (at any depth) as Object_Property[_Sub].</summary>
+		private List<Tuple<string, PropertyInfo[]>> Columns
 		{
 			get
 			{
-				var l_Cols = new List<Tuple<string, PropertyInfo, PropertyInfo>>();
+				var l_Cols = new List<Tuple<string, PropertyInfo[]>>();
 				foreach (PropertyInfo l_P in GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
 				{
 					if (l_P.DeclaringType == typeof(BusinessComponent) || l_P.GetIndexParameters().Length > 0 || l_P.IsDefined(typeof(NotStoredAttribute), true)) continue;
-					if (IsScalar(l_P.PropertyType))
-					{
-						if (l_P.CanWrite) l_Cols.Add(Tuple.Create(l_P.Name, l_P, (PropertyInfo)null));
-					}
-					else if (l_P.PropertyType.IsClass && !typeof(IEnumerable).IsAssignableFrom(l_P.PropertyType) && !typeof(IComponent).IsAssignableFrom(l_P.PropertyType))
-					{
-						foreach (PropertyInfo l_Sub in l_P.PropertyType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
-						{
-							if (IsScalar(l_Sub.PropertyType) && l_Sub.CanWrite) l_Cols.Add(Tuple.Create(l_P.Name + "_" + l_Sub.Name, l_P, l_Sub));
-						}
-					}
+					AddColumns(l_Cols, l_P.Name, new[] { l_P });
 				}
 				return l_Cols;
+			}
+		}
+
+		private static void AddColumns(List<Tuple<string, PropertyInfo[]>> cols, string name, PropertyInfo[] path)
+		{
+			PropertyInfo l_P = path[path.Length - 1];
+			if (IsScalar(l_P.PropertyType))
+			{
+				if (l_P.CanWrite) cols.Add(Tuple.Create(name, path));
+				return;
+			}
+			if (path.Length > 3 || !l_P.PropertyType.IsClass || typeof(IEnumerable).IsAssignableFrom(l_P.PropertyType) || typeof(IComponent).IsAssignableFrom(l_P.PropertyType)) return;
+			foreach (PropertyInfo l_Sub in l_P.PropertyType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
+			{
+				if (l_Sub.GetIndexParameters().Length == 0) AddColumns(cols, name + "_" + l_Sub.Name, path.Concat(new[] { l_Sub }).ToArray());
 			}
 		}
 
@@ -156,28 +162,29 @@ namespace Welririx.Core.Business
 			return t.IsPrimitive || t.IsEnum || t == typeof(string) || t == typeof(DateTime) || t == typeof(decimal) || t == typeof(System.Drawing.Color);
 		}
 
-		private object GetColumn(Tuple<string, PropertyInfo, PropertyInfo> col)
+		private object GetColumn(Tuple<string, PropertyInfo[]> col)
 		{
-			object l_Val = col.Item2.GetValue(this, null);
-			if (col.Item3 != null) l_Val = l_Val == null ? null : col.Item3.GetValue(l_Val, null);
+			object l_Val = this;
+			foreach (PropertyInfo l_P in col.Item2) l_Val = l_Val == null ? null : l_P.GetValue(l_Val, null);
 			return Database.ToDb(l_Val);
 		}
 
-		private void SetColumn(Tuple<string, PropertyInfo, PropertyInfo> col, object dbValue)
+		private void SetColumn(Tuple<string, PropertyInfo[]> col, object dbValue)
 		{
-			if (col.Item3 == null)
+			object l_Owner = this;
+			for (int i = 0; i < col.Item2.Length - 1; i++)
 			{
-				col.Item2.SetValue(this, FromDb(dbValue, col.Item2.PropertyType), null);
-				return;
+				object l_Next = col.Item2[i].GetValue(l_Owner, null);
+				if (l_Next == null)
+				{
+					if (!col.Item2[i].CanWrite) return;
+					l_Next = Activator.CreateInstance(col.Item2[i].PropertyType);
+					col.Item2[i].SetValue(l_Owner, l_Next, null);
+				}
+				l_Owner = l_Next;
 			}
-			object l_Owner = col.Item2.GetValue(this, null);
-			if (l_Owner == null)
-			{
-				if (!col.Item2.CanWrite) return;
-				l_Owner = Activator.CreateInstance(col.Item2.PropertyType);
-				col.Item2.SetValue(this, l_Owner, null);
-			}
-			col.Item3.SetValue(l_Owner, FromDb(dbValue, col.Item3.PropertyType), null);
+			PropertyInfo l_Last = col.Item2[col.Item2.Length - 1];
+			l_Last.SetValue(l_Owner, FromDb(dbValue, l_Last.PropertyType), null);
 		}
 
 		/// <summary>Converts a stored (or typed-in) value to the property's type.</summary>
@@ -217,7 +224,7 @@ namespace Welririx.Core.Business
 			own = m_TxConn == null;
 			SqliteConnection l_Conn = own ? Database.Open() : m_TxConn;
 			var l_Types = new Dictionary<string, Type>();
-			foreach (var l_Col in Columns) l_Types[l_Col.Item1] = (l_Col.Item3 ?? l_Col.Item2).PropertyType;
+			foreach (var l_Col in Columns) l_Types[l_Col.Item1] = l_Col.Item2[l_Col.Item2.Length - 1].PropertyType;
 			Database.EnsureTable(l_Conn, TableName, l_Types);
 			return l_Conn;
 		}
