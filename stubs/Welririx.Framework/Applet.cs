@@ -176,11 +176,13 @@ namespace Welririx.UI.Web
 			return (T)l_Val;
 		}
 
+		/// <summary>Sets a control's value; a bound control's component takes it too, so that the next bind shows it.</summary>
 		public Result SetControlValue(string name, object value)
 		{
 			IValueControl l_Ctl = Page == null ? null : Page.FindValueControl(name);
 			if (l_Ctl == null) return new Result(30140, ResultSeverity.Error, "No control " + name);
 			l_Ctl.Value = value;
+			if (!string.IsNullOrEmpty(l_Ctl.Bind)) Binder.Set(this, l_Ctl.Bind, value);
 			return Result.Success;
 		}
 
@@ -193,6 +195,7 @@ namespace Welririx.UI.Web
 					if (((System.Web.UI.Control)l_Ctl).UniqueID.Contains(name))
 					{
 						l_Ctl.Value = value;
+						if (!string.IsNullOrEmpty(l_Ctl.Bind)) Binder.Set(this, l_Ctl.Bind, value);
 						return Result.Success;
 					}
 				}
@@ -533,12 +536,26 @@ namespace Welririx.UI.Web
 			return r;
 		}
 
-		/// <summary>Starts an applet from the start page: SetDefaultValues, then InitView() or InitView(key).</summary>
+		/// <summary>
+		/// Starts an applet from the start page: SetDefaultValues, then InitView() or InitView(key). Without a
+		/// key, an applet that has no InitView() of its own starts through its one-argument InitView with an
+		/// empty value ("" or the type's default).
+		/// </summary>
 		public static Result Start(string name, string key, out ChildVisualApplet applet)
 		{
 			Result r = Create(name, out applet);
 			if (applet == null) return r;
-			r += CallInitView(applet, key == null ? new object[0] : new object[] { key });
+			object[] l_Args = key == null ? new object[0] : new object[] { key };
+			if (key == null && applet.GetType().GetMethod("InitView", Type.EmptyTypes).DeclaringType == typeof(ChildVisualApplet))
+			{
+				MethodInfo l_One = applet.GetType().GetMethods(BindingFlags.Public | BindingFlags.Instance).FirstOrDefault(m => m.Name == "InitView" && m.DeclaringType != typeof(ChildVisualApplet) && m.GetParameters().Length == 1);
+				if (l_One != null)
+				{
+					Type l_T = l_One.GetParameters()[0].ParameterType;
+					l_Args = new object[] { l_T == typeof(string) ? "" : (l_T.IsValueType ? Activator.CreateInstance(l_T) : null) };
+				}
+			}
+			r += CallInitView(applet, l_Args);
 			return r;
 		}
 

@@ -303,6 +303,9 @@ namespace Welririx.UI.Web.Controls
 	/// <summary>The page built in code that shows an applet's control view (.ascx).</summary>
 	public class AppletViewPage : Page
 	{
+		/// <summary>Built in code, the page has no file of its own: it resolves URLs as Applet.ashx, which serves it.</summary>
+		public AppletViewPage() { AppRelativeVirtualPath = "~/Applet.ashx"; }
+
 		protected override void OnInit(EventArgs e)
 		{
 			base.OnInit(e);

@@ -21,9 +21,12 @@ namespace Welririx.Search
 		private DBOperativeCollection m_InitialOps;
 		private bool m_SearchOnLoad;
 
-		public virtual Result PerformSearch() { return PerformSearch(CriteriaOperatives(), false); }
+		public virtual Result PerformSearch() { return PerformSearch(new DBOperativeCollection(), false); }
 
-		/// <summary>Fills the result grid with the rows that meet the conditions (and the ones InitView was given).</summary>
+		/// <summary>
+		/// Fills the result grid with the rows that meet the conditions; unless they substitute for them,
+		/// also the view's criteria and the conditions InitView was given.
+		/// </summary>
 		protected virtual Result PerformSearch(DBOperativeCollection p_WhereClauses, bool p_IsSubstitute)
 		{
 			GridState l_Grid = ResultGrid();
@@ -32,6 +35,7 @@ namespace Welririx.Search
 			if (l_Type == null) return new Result(30171, ResultSeverity.Error, "No component class " + l_Grid.Moniker);
 			var l_Ops = new DBOperativeCollection();
 			if (m_InitialOps != null && !p_IsSubstitute) foreach (IDOperative l_Op in m_InitialOps) l_Ops.Add(l_Op);
+			if (!p_IsSubstitute) foreach (IDOperative l_Op in CriteriaOperatives()) l_Ops.Add(l_Op);
 			if (p_WhereClauses != null) foreach (IDOperative l_Op in p_WhereClauses) l_Ops.Add(l_Op);
 			var l_Table = BusinessComponent.Search(l_Type, l_Ops, null);
 			if (string.IsNullOrEmpty(l_Grid.KeyColumn) || l_Grid.KeyColumn == "PrimaryColumn") l_Grid.KeyColumn = BusinessComponent.KeyName(l_Type);
@@ -45,8 +49,26 @@ namespace Welririx.Search
 			var l_Grids = Page == null ? Enumerable.Empty<Grid>() : Page.All<Grid>();
 			Grid l_Grid = l_Grids.FirstOrDefault(g => g.ID == "sGrid") ?? l_Grids.FirstOrDefault(g => !string.IsNullOrEmpty(g.Moniker));
 			if (l_Grid != null) return l_Grid.State;
-			return GetControlValueContaining("sGrid") as GridState;
+			return base.GetControlValueContaining("sGrid") as GridState;
 		}
+
+		/// <summary>A control by ID; "SearchEdit_&lt;ID&gt;", the name the search renders a criterion under, is the criterion.</summary>
+		public new System.Web.UI.Control FindControl(string id)
+		{
+			System.Web.UI.Control l_Ctl = base.FindControl(id);
+			if (l_Ctl == null && id != null && id.StartsWith(m_SEARCHEDIT)) l_Ctl = base.FindControl(id.Substring(m_SEARCHEDIT.Length));
+			return l_Ctl;
+		}
+
+		/// <summary>The value of the first control whose name contains the text; "sGrid", the name the search renders its result grid under, is the result grid.</summary>
+		public new object GetControlValueContaining(string name)
+		{
+			object l_Val = base.GetControlValueContaining(name);
+			if (l_Val == null && name == "sGrid") l_Val = ResultGrid();
+			return l_Val;
+		}
+
+		private const string m_SEARCHEDIT = "SearchEdit_";
 
 		/// <summary>Conditions from the view's criteria controls that carry a SearchField.</summary>
 		protected DBOperativeCollection CriteriaOperatives()
