@@ -28,7 +28,9 @@ namespace Welririx.AssetManagement
 		/// <summary>Opens the search, which lists every page at once.</summary>
 		public override Result InitView()
 		{
-			return InitView(true, true, PagePath + "/../AssetManagementApplet/AssetServiceDetailPageSelect.ascx");
+			Result r = InitView(true, true, PagePath + "/../AssetManagementApplet/AssetServiceDetailPageSelect.ascx");
+			SetViewTabTitle("Detail pages");
+			return r;
 		}
 
 		protected override Result InitialLoad()

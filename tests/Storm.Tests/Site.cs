@@ -110,6 +110,12 @@ namespace Storm.Tests
 		public NoOpenSite() : base("8266") { }
 	}
 
+	/// <summary>The site with the right of the backflow inspection types' parent access group (3933) refused.</summary>
+	public class NoInspTypeSite : Site
+	{
+		public NoInspTypeSite() : base("3933") { }
+	}
+
 	/// <summary>A browser session: follows redirects, keeps the cookie, posts the current form.</summary>
 	public class Browser
 	{
