@@ -93,6 +93,10 @@ namespace Welririx.Core.Business
 	[AttributeUsage(AttributeTargets.Property)]
 	public sealed class NotStoredAttribute : Attribute { }
 
+	/// <summary>Stores a nested component typed by its interface (a code, an asset reference) as Property_Sub columns.</summary>
+	[AttributeUsage(AttributeTargets.Property)]
+	public sealed class NestedAttribute : Attribute { }
+
 	/// <summary>
 	/// Base of the business components: one SQLite table named after the class, one column per
 	/// scalar property, a nested object's scalar properties as Object_Property. The table is made,
@@ -143,6 +147,15 @@ namespace Welririx.Core.Business
 						foreach (PropertyInfo l_Sub in l_P.PropertyType.GetProperties(BindingFlags.Public | BindingFlags.Instance))
 						{
 							if (IsScalar(l_Sub.PropertyType) && l_Sub.CanWrite) l_Cols.Add(Tuple.Create(l_P.Name + "_" + l_Sub.Name, l_P, l_Sub));
+						}
+					}
+					else if (l_P.IsDefined(typeof(NestedAttribute), true))
+					{
+						object l_Val = l_P.GetValue(this, null);
+						if (l_Val == null) continue;
+						foreach (PropertyInfo l_Sub in l_Val.GetType().GetProperties(BindingFlags.Public | BindingFlags.Instance))
+						{
+							if (IsScalar(l_Sub.PropertyType) && l_Sub.CanWrite && l_Sub.DeclaringType != typeof(BusinessComponent)) l_Cols.Add(Tuple.Create(l_P.Name + "_" + l_Sub.Name, l_P, l_Sub));
 						}
 					}
 				}

@@ -673,4 +673,12 @@ namespace Welririx.Property
 	{
 		int AddressKey { get; set; }
 	}
+
+	/// <summary>An address: its key and the address as the AddressControl shows it, one line.</summary>
+	public class Address : Welririx.Core.Business.BusinessComponent, IAddress
+	{
+		[Welririx.Core.Business.ComponentKey]
+		public int AddressKey { get; set; }
+		public string Line { get; set; }
+	}
 }
