@@ -164,11 +164,11 @@ namespace Welririx.AssetManagement.Storm
             {
                 if (ValidatePageControls())
                 {
-                    // Both IsSuccess and a Success severity are required, so warnings from child
+                    // Both IsSuccess and an Information severity are required, so warnings from child
                     // applets also stop the add.
                     lResult = ValidateChildApplets();
 
-                    if (lResult.IsSuccess && lResult.Severity == ResultSeverity.Success)
+                    if (lResult.IsSuccess && lResult.Severity == ResultSeverity.Information)
                     {
                         IStormNode comp = (IStormNode)CompList.GetByID(m_ASSET);
 

@@ -430,6 +430,8 @@ namespace Welririx.UI.Web.Controls
 		public string OnDoubleClickRuleId { get; set; }
 		public string OnRowAddRuleId { get; set; }
 		public string OnRowChangeRuleId { get; set; }
+		/// <summary>Rule run after a row is deleted (the key is in DeletedKeys).</summary>
+		public string OnRowDeleteRuleId { get; set; }
 		/// <summary>The component class a search fills the grid from.</summary>
 		public string Moniker { get; set; }
 		public object SelectedKey { get; internal set; }
@@ -543,6 +545,7 @@ namespace Welririx.UI.Web.Controls
 		public string OnDoubleClickRuleId { get { return State.OnDoubleClickRuleId; } set { State.OnDoubleClickRuleId = value; } }
 		public string OnRowAddRuleId { get { return State.OnRowAddRuleId; } set { State.OnRowAddRuleId = value; } }
 		public string OnRowChangeRuleId { get { return State.OnRowChangeRuleId; } set { State.OnRowChangeRuleId = value; } }
+		public string OnRowDeleteRuleId { get { return State.OnRowDeleteRuleId; } set { State.OnRowDeleteRuleId = value; } }
 
 		public void AddData(DataTable table, bool append) { State.AddData(table, append); }
 		public string AddRow(object key) { return State.AddRow(key); }

@@ -131,7 +131,7 @@ namespace Welririx.UI.Web.Controls
 					case "delete":
 						l_State.m_Rows.RemoveAll(row => row.Key == l_Key);
 						l_State.DeletedKeys.Add(l_Key);
-						return Result.Success;
+						return string.IsNullOrEmpty(l_State.OnRowDeleteRuleId) ? Result.Success : AppletHost.RunRule(Applet, l_State.OnRowDeleteRuleId, new object[] { l_Key });
 				}
 				return Result.Success;
 			}
