@@ -525,6 +525,10 @@ namespace Welririx.UI.Web.Controls
 					l_State = new GridState { KeyColumn = m_KeyColumn, Bind = Bind, Moniker = Moniker };
 					Set("State", l_State);
 				}
+				// The markup may set a grid setting before Bind, Moniker or KeyColumn: take them when the state lacks them.
+				if (l_State.Bind == null) l_State.Bind = Bind;
+				if (l_State.Moniker == null) l_State.Moniker = Moniker;
+				if (l_State.KeyColumn == null) l_State.KeyColumn = m_KeyColumn;
 				if (l_State.Owner == null) l_State.Owner = new ChildVisualAppletRef();
 				l_State.Owner.Grid = this;
 				return l_State;
