@@ -8,8 +8,6 @@ namespace Welririx.AssetManagement.Storm
 	{
 		private readonly IAsset m_Owner;
 
-		public STLSLinkComponentCollection() { }
-
 		public STLSLinkComponentCollection(IAsset p_Owner)
 		{
 			m_Owner = p_Owner;
@@ -21,7 +19,7 @@ namespace Welririx.AssetManagement.Storm
 		/// <summary>Loads the links of the owner's current key.</summary>
 		public override Result Load()
 		{
-			if (m_Owner != null) MasterComponent = m_Owner.AssetKey;
+			MasterComponent = m_Owner.AssetKey;
 			return base.Load();
 		}
 
@@ -29,7 +27,7 @@ namespace Welririx.AssetManagement.Storm
 		public new Result Add(IComponent p_Component)
 		{
 			ISTLSLinkComponent l_Link = p_Component as ISTLSLinkComponent;
-			if (l_Link != null && m_Owner != null) l_Link.Asset = m_Owner;
+			if (l_Link != null) l_Link.Asset = m_Owner;
 			return base.Add(p_Component);
 		}
 	}
