@@ -4,7 +4,6 @@ namespace Welririx.AssetManagement.Storm
 	public class STBFLinkComponent : LinkComponent { }
 	public class STCHLinkComponent : LinkComponent { }
 	public class STINLinkComponent : LinkComponent { }
-	public class STLSLinkComponent : LinkComponent { }
 	public class STLVLinkComponent : LinkComponent { }
 	public class STMCLinkComponent : LinkComponent { }
 	public class STMHLinkComponent : LinkComponent { }

@@ -430,6 +430,8 @@ namespace Welririx.UI.Web.Controls
 		public string OnDoubleClickRuleId { get; set; }
 		public string OnRowAddRuleId { get; set; }
 		public string OnRowChangeRuleId { get; set; }
+		/// <summary>Rule run after a row is deleted (the key is in DeletedKeys).</summary>
+		public string OnRowDeleteRuleId { get; set; }
 		/// <summary>The component class a search fills the grid from.</summary>
 		public string Moniker { get; set; }
 		public object SelectedKey { get; internal set; }
@@ -523,6 +525,10 @@ namespace Welririx.UI.Web.Controls
 					l_State = new GridState { KeyColumn = m_KeyColumn, Bind = Bind, Moniker = Moniker };
 					Set("State", l_State);
 				}
+				// The markup may set a grid setting before Bind, Moniker or KeyColumn: take them when the state lacks them.
+				if (l_State.Bind == null) l_State.Bind = Bind;
+				if (l_State.Moniker == null) l_State.Moniker = Moniker;
+				if (l_State.KeyColumn == null) l_State.KeyColumn = m_KeyColumn;
 				if (l_State.Owner == null) l_State.Owner = new ChildVisualAppletRef();
 				l_State.Owner.Grid = this;
 				return l_State;
@@ -543,6 +549,7 @@ namespace Welririx.UI.Web.Controls
 		public string OnDoubleClickRuleId { get { return State.OnDoubleClickRuleId; } set { State.OnDoubleClickRuleId = value; } }
 		public string OnRowAddRuleId { get { return State.OnRowAddRuleId; } set { State.OnRowAddRuleId = value; } }
 		public string OnRowChangeRuleId { get { return State.OnRowChangeRuleId; } set { State.OnRowChangeRuleId = value; } }
+		public string OnRowDeleteRuleId { get { return State.OnRowDeleteRuleId; } set { State.OnRowDeleteRuleId = value; } }
 
 		public void AddData(DataTable table, bool append) { State.AddData(table, append); }
 		public string AddRow(object key) { return State.AddRow(key); }
@@ -672,5 +679,13 @@ namespace Welririx.Property
 	public interface IAddress : Welririx.Core.Business.IComponent
 	{
 		int AddressKey { get; set; }
+	}
+
+	/// <summary>An address: its key and the address as the AddressControl shows it, one line.</summary>
+	public class Address : Welririx.Core.Business.BusinessComponent, IAddress
+	{
+		[Welririx.Core.Business.ComponentKey]
+		public int AddressKey { get; set; }
+		public string Line { get; set; }
 	}
 }
