@@ -25,7 +25,7 @@ namespace Welririx.AssetManagement.Storm
 			Result res = Result.Success;
 			if (ValidatePageControls())
 			{
-				res += InstallAsset((Asset)CompList.GetByID(m_ASSET), m_METERREADING, "ebReading", "chkZeroReading");
+				res += InstallAsset((Asset)CompList.GetByID(m_ASSET), m_METERREADING, "chkZeroReading");
 				if (res.IsSuccess)
 				{
 					res += CloseModalView();

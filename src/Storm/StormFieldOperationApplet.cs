@@ -47,26 +47,26 @@ namespace Welririx.AssetManagement.Storm
 		}
 
 		/// <summary>Puts the asset in service from its installed date, with the reading as its first.</summary>
-		protected Result InstallAsset(Asset p_Asset, string p_Reading, string p_ReadingBox, string p_ZeroBox)
+		protected Result InstallAsset(Asset p_Asset, string p_Reading, string p_ZeroBox)
 		{
 			p_Asset.ServiceStatus = m_INSERVICE;
 			p_Asset.ExpireDate = null;
 			Result res = p_Asset.Update();
 			if (res.IsSuccess)
 			{
-				res += RecordReading(p_Asset, p_Reading, p_ReadingBox, p_ZeroBox, p_Asset.InstalledDate.GetValueOrDefault(), false);
+				res += RecordReading(p_Asset, p_Reading, p_ZeroBox, p_Asset.InstalledDate.GetValueOrDefault(), false);
 			}
 			return res;
 		}
 
 		/// <summary>Ends the asset's service at its expire date (the removal date), with the reading as its final.</summary>
-		protected Result RemoveAsset(Asset p_Asset, string p_Reading, string p_ReadingBox, string p_ZeroBox)
+		protected Result RemoveAsset(Asset p_Asset, string p_Reading, string p_ZeroBox)
 		{
 			p_Asset.ServiceStatus = m_REMOVED;
 			Result res = p_Asset.Update();
 			if (res.IsSuccess)
 			{
-				res += RecordReading(p_Asset, p_Reading, p_ReadingBox, p_ZeroBox, p_Asset.ExpireDate.GetValueOrDefault(), true);
+				res += RecordReading(p_Asset, p_Reading, p_ZeroBox, p_Asset.ExpireDate.GetValueOrDefault(), true);
 			}
 			return res;
 		}
@@ -91,26 +91,26 @@ namespace Welririx.AssetManagement.Storm
 			l_New.Address = l_Old.Address;
 			l_New.Position = l_Old.Position;
 			l_New.InstalledDate = l_Old.ExpireDate;
-			res += RemoveAsset(l_Old, m_METERREADING, "ebRemovableAssetReading", "chkRemovableAssetZeroReading");
+			res += RemoveAsset(l_Old, m_METERREADING, "chkRemovableAssetZeroReading");
 			if (res.IsSuccess)
 			{
-				res += InstallAsset(l_New, m_INSTALLABLE + m_METERREADING, "ebInstallableAssetReading", "chkInstallableAssetZeroReading");
+				res += InstallAsset(l_New, m_INSTALLABLE + m_METERREADING, "chkInstallableAssetZeroReading");
 			}
 			return res;
 		}
 
 		/// <summary>
-		/// Adds the reading (CompList key) of the asset, dated the reading's own date or else the operation's, when a
-		/// reading was typed in the reading box or the zero-reading box is ticked (then it reads 0).
+		/// Adds the reading (CompList key) of the asset, dated the reading's own date or else the operation's, when it
+		/// reads other than 0 or the zero-reading box is ticked (then it reads 0): an empty reading box reads 0 too.
 		/// </summary>
-		private Result RecordReading(Asset p_Asset, string p_Reading, string p_ReadingBox, string p_ZeroBox, DateTime p_Date, bool p_IsFinal)
+		private Result RecordReading(Asset p_Asset, string p_Reading, string p_ZeroBox, DateTime p_Date, bool p_IsFinal)
 		{
 			bool l_Zero = true.Equals(GetControlValue(p_ZeroBox));
-			if (!l_Zero && Converter.CastToString(GetControlValue(p_ReadingBox)).Trim().Length == 0)
+			MeterReading l_Reading = (MeterReading)CompList.GetByID(p_Reading);
+			if (!l_Zero && l_Reading.Reading == 0)
 			{
 				return Result.Success;
 			}
-			MeterReading l_Reading = (MeterReading)CompList.GetByID(p_Reading);
 			l_Reading.StormMeter = p_Asset.AssetKey;
 			if (l_Reading.ReadingDateTime == DateTime.MinValue)
 			{
