@@ -34,5 +34,14 @@
 <li><form action="Applet.ashx" method="get"><input type="hidden" name="start" value="StormMeterReaderCodeApplet" />Edit meter reader code <input name="key" size="6" /> <button>Open</button></form></li>
 <li><a href="Applet.ashx?start=StormComponentPopupApplet">Pick a meter component</a></li>
 </ul>
+<h2>Field operations</h2>
+<ul>
+<li><form action="Applet.ashx" method="get"><input type="hidden" name="start" value="InstallStormMeterApplet" />Install a meter: asset key <input name="key" size="6" /> <button>Open</button></form></li>
+<li><form action="Applet.ashx" method="get"><input type="hidden" name="start" value="ExchangeStormMeterApplet" />Exchange a meter: asset key <input name="key" size="6" /> <button>Open</button></form></li>
+<li><form action="Applet.ashx" method="get"><input type="hidden" name="start" value="RemoveStormMeterApplet" />Remove a meter: asset key <input name="key" size="6" /> <button>Open</button></form></li>
+<li><form action="Applet.ashx" method="get"><input type="hidden" name="start" value="ExchangeStormPumpApplet" />Exchange a pump: asset key <input name="key" size="6" /> <button>Open</button></form></li>
+<li><form action="Applet.ashx" method="get"><input type="hidden" name="start" value="RemoveStormPumpApplet" />Remove a pump: asset key <input name="key" size="6" /> <button>Open</button></form></li>
+<li><form action="Applet.ashx" method="get"><input type="hidden" name="start" value="RemoveStormValveApplet" />Remove a valve: asset key <input name="key" size="6" /> <button>Open</button></form></li>
+</ul>
 </body>
 </html>
