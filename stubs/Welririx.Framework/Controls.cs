@@ -439,6 +439,9 @@ namespace Welririx.UI.Web.Controls
 
 		public GridState() { DeletedKeys = new ArrayList(); }
 
+		/// <summary>The selected key: a search hands back its grid state, and callers that take a key read it so.</summary>
+		public override string ToString() { return SelectedKey.CastToString(); }
+
 		public IList<GridRow> Rows { get { return m_Rows; } }
 
 		public GridRowCollection SelectedRows

@@ -1,0 +1,36 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Storm.StormComponentLookup" %>
+<w:SearchGridLayout ID="SearchGridLayout1" runat="server">
+  <w:TabPane ID="gdSearchTabPane" runat="server">
+    <w:TabPage ID="Criteria" runat="server" Text="Criteria">
+      <w:GroupBox ID="GroupBox1" runat="server">
+        <p><w:EditBox ID="EBComponentID" runat="server" Label="Component ID" SearchField="StormMeterComponent.ID" />
+           <w:EditBox ID="EBComponentType" runat="server" Label="Component type" />
+           <w:DropDownBox ID="ddbStatus" runat="server" Label="Status" Options="Active,Expired" /></p>
+        <p><w:EditBox ID="ebDescription" runat="server" Label="Description" SearchField="StormMeterComponent.UnitDesc" /></p>
+        <p><w:EditBox ID="EBArea" runat="server" Label="Area" />
+           <w:EditBox ID="EBSubArea" runat="server" Label="Sub-area" />
+           <w:EditBox ID="EBDistrict" runat="server" Label="District" />
+           <w:EditBox ID="EBLocation" runat="server" Label="Location" /></p>
+        <p><w:EditBox ID="EBMapNo" runat="server" Label="Map number" />
+           <w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" /></p>
+        <p><w:EditBox ID="EBMeterID" runat="server" Label="Meter ID" />
+           <w:EditBox ID="EBMeterType" runat="server" Label="Meter type" />
+           <w:EditBox ID="EBPumpID" runat="server" Label="Pump ID" />
+           <w:EditBox ID="EBPumpType" runat="server" Label="Pump type" /></p>
+        <p><w:Label ID="Label1" runat="server" Text="Date range" /> <w:SearchRange ID="SearchRange1" runat="server" /></p>
+        <p><w:Label ID="lblAddress" runat="server" Text="Address" /> <w:UserControlContainer ID="UserControlContainer2" runat="server" /></p>
+      </w:GroupBox>
+    </w:TabPage>
+    <w:TabPage ID="List" runat="server" Text="List">
+      <w:Grid ID="gdSearch" runat="server" Moniker="Welririx.AssetManagement.Storm.StormMeterComponent">
+        <w:GridColumn ID="gridColumn1" runat="server" Bind="StormMeterComponent.ID" HeaderText="ID" />
+        <w:GridColumn ID="gridColumn2" runat="server" Bind="StormMeterComponent.UnitDesc" HeaderText="Description" />
+        <w:GridColumn ID="gridColumn3" runat="server" Bind="StormMeterComponent.ExpireDate" HeaderText="Expires" />
+      </w:Grid>
+      <w:GridMapCoordinatorControl ID="GridMapCoordinatorControl1" runat="server" />
+    </w:TabPage>
+  </w:TabPane>
+  <w:NavigationBar ID="NavigationBar1" runat="server">
+    <w:Button ID="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />
+  </w:NavigationBar>
+</w:SearchGridLayout>

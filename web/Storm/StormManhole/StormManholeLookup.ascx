@@ -1,0 +1,36 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Storm.StormManholeLookup" %>
+<w:SearchGridLayout ID="SearchGridLayout1" runat="server">
+  <w:TabPane ID="gdSearchTabPane" runat="server">
+    <w:TabPage ID="Criteria" runat="server" Text="Criteria">
+      <w:GroupBox ID="GroupBox1" runat="server">
+        <p><w:EditBox ID="EBID" runat="server" Label="Manhole ID" SearchField="StormManhole.ID" />
+           <w:EditBox ID="EBType" runat="server" Label="Manhole type" SearchField="StormManhole.UnitType" />
+           <w:DropDownBox ID="ddbStatus" runat="server" Label="Status" Options="Active,Expired" /></p>
+        <p><w:EditBox ID="ebDescription" runat="server" Label="Description" SearchField="StormManhole.UnitDesc" /></p>
+        <p><w:EditBox ID="EBArea" runat="server" Label="Area" SearchField="StormManhole.Area.Code" />
+           <w:EditBox ID="EBSubArea" runat="server" Label="Sub-area" SearchField="StormManhole.SubArea.Code" />
+           <w:EditBox ID="EBDistrict" runat="server" Label="District" SearchField="StormManhole.District.Code" />
+           <w:EditBox ID="EBLocation" runat="server" Label="Location" SearchField="StormManhole.Location.Code" /></p>
+        <p><w:EditBox ID="EBMapNo" runat="server" Label="Map number" SearchField="StormManhole.MapNumber" />
+           <w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" SearchField="StormManhole.ServiceStatus" /></p>
+        <p><w:Label ID="Label1" runat="server" Text="Installed" /> <w:SearchRange ID="SearchRange1" runat="server" SearchField="StormManhole.InstalledDate" /></p>
+        <p><w:Label ID="lblAddress" runat="server" Text="Address" /> <w:UserControlContainer ID="UserControlContainer2" runat="server" /></p>
+      </w:GroupBox>
+    </w:TabPage>
+    <w:TabPage ID="List" runat="server" Text="List">
+      <w:Grid ID="gdSearch" runat="server" Moniker="Welririx.AssetManagement.Storm.StormManhole">
+        <w:GridColumn ID="gridColumn1" runat="server" Bind="StormManhole.ID" HeaderText="ID" />
+        <w:GridColumn ID="gridColumn2" runat="server" Bind="StormManhole.UnitDesc" HeaderText="Description" />
+        <w:GridColumn ID="gridColumn3" runat="server" Bind="StormManhole.Area_Code" HeaderText="Area" />
+        <w:GridColumn ID="gridColumn4" runat="server" Bind="StormManhole.District_Code" HeaderText="District" />
+        <w:GridColumn ID="gridColumn7" runat="server" Bind="StormManhole.MapNumber" HeaderText="Map number" />
+        <w:GridColumn ID="gridColumn8" runat="server" Bind="StormManhole.ServiceStatus" HeaderText="Service status" />
+        <w:GridColumn ID="gridColumn9" runat="server" Bind="StormManhole.InstalledDate" HeaderText="Installed" />
+      </w:Grid>
+      <w:GridMapCoordinatorControl ID="GridMapCoordinatorControl1" runat="server" />
+    </w:TabPage>
+  </w:TabPane>
+  <w:NavigationBar ID="NavigationBar1" runat="server">
+    <w:Button ID="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />
+  </w:NavigationBar>
+</w:SearchGridLayout>

@@ -1,0 +1,35 @@
+<%@ Control Language="C#" Inherits="System.Web.UI.UserControl" %>
+<w:SearchGridLayout ID="SearchGridLayout1" runat="server">
+  <w:TabPane ID="gdSearchTabPane" runat="server">
+    <w:TabPage ID="Criteria" runat="server" Text="Criteria">
+      <w:GroupBox ID="GroupBox1" runat="server">
+        <p><w:EditBox ID="EBValveID" runat="server" Label="Valve ID" SearchField="StormValve.ID" />
+           <w:DropDownBox ID="ddbStatus" runat="server" Label="Status" Options="Active,Expired" /></p>
+        <p><w:EditBox ID="ebDescription" runat="server" Label="Description" SearchField="StormValve.UnitDesc" /></p>
+        <p><w:EditBox ID="EBArea" runat="server" Label="Area" SearchField="StormValve.Area.Code" />
+           <w:EditBox ID="EBSubArea" runat="server" Label="Sub-area" SearchField="StormValve.SubArea.Code" />
+           <w:EditBox ID="EBDistrict" runat="server" Label="District" SearchField="StormValve.District.Code" />
+           <w:EditBox ID="EBLocation" runat="server" Label="Location" SearchField="StormValve.Location.Code" /></p>
+        <p><w:EditBox ID="EBMapNo" runat="server" Label="Map number" SearchField="StormValve.MapNumber" />
+           <w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" SearchField="StormValve.ServiceStatus" /></p>
+        <p><w:Label ID="Label1" runat="server" Text="Installed" /> <w:SearchRange ID="SearchRange1" runat="server" SearchField="StormValve.InstalledDate" /></p>
+        <p><w:Label ID="lblAddress" runat="server" Text="Address" /> <w:UserControlContainer ID="UserControlContainer2" runat="server" /></p>
+      </w:GroupBox>
+    </w:TabPage>
+    <w:TabPage ID="List" runat="server" Text="List">
+      <w:Grid ID="gdSearch" runat="server" Moniker="Welririx.AssetManagement.Storm.StormValve">
+        <w:GridColumn ID="gridColumn1" runat="server" Bind="StormValve.ID" HeaderText="ID" />
+        <w:GridColumn ID="gridColumn2" runat="server" Bind="StormValve.UnitDesc" HeaderText="Description" />
+        <w:GridColumn ID="gridColumn3" runat="server" Bind="StormValve.Area_Code" HeaderText="Area" />
+        <w:GridColumn ID="gridColumn4" runat="server" Bind="StormValve.District_Code" HeaderText="District" />
+        <w:GridColumn ID="gridColumn5" runat="server" Bind="StormValve.MapNumber" HeaderText="Map number" />
+        <w:GridColumn ID="gridColumn6" runat="server" Bind="StormValve.ServiceStatus" HeaderText="Service status" />
+        <w:GridColumn ID="gridColumn7" runat="server" Bind="StormValve.InstalledDate" HeaderText="Installed" />
+      </w:Grid>
+      <w:GridMapCoordinatorControl ID="GridMapCoordinatorControl1" runat="server" />
+    </w:TabPage>
+  </w:TabPane>
+  <w:NavigationBar ID="NavigationBar1" runat="server">
+    <w:Button ID="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />
+  </w:NavigationBar>
+</w:SearchGridLayout>
