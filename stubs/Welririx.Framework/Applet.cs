@@ -385,7 +385,7 @@ namespace Welririx.UI.Web
 			return Close(new object[0]);
 		}
 
-		/// <summary>Closes the top view; with none left the applet ends and the parent's callback gets the values.</summary>
+		/// <summary>Closes the top view; with none left the applet ends (once) and the parent's callback gets the values.</summary>
 		internal Result Close(object[] values)
 		{
 			if (m_Views.Count > 1)
@@ -395,6 +395,7 @@ namespace Welririx.UI.Web
 				return Result.Success;
 			}
 			Result r = Result.Success;
+			if (Closed) return r;
 			Closed = true;
 			CleanUpStateSettings();
 			AppletHost.Remove(this);
