@@ -9,6 +9,7 @@ namespace Welririx.AssetManagement
 {
 	/// <summary>
 	/// Base of the observation search: searches the observations of m_MONIKER of the parent inspection type m_ParentKey.
+	/// A code typed in narrows the list; Open on a row returns the observation's key.
 	/// </summary>
 	public class AssetObsSearchApplet : Welririx.Search.SearchApplet
 	{
@@ -27,12 +28,32 @@ namespace Welririx.AssetManagement
 			get { return string.Empty; }
 		}
 
-		/// <summary>Runs the search with the where conditions ops added.</summary>
+		/// <summary>Lists the observations of the inspection type with the key.</summary>
+		public override Result InitView(object p_ParentKey)
+		{
+			m_ParentKey = Converter.CastToInt(p_ParentKey);
+			Result r = InitView(true, true, PagePath + "/../AssetManagementApplet/AssetObsSearch.ascx");
+			SetViewTabTitle("Observations");
+			return r;
+		}
+
+		protected override Result InitialLoad()
+		{
+			Grid l_Grid = FindControl<Grid>("sGrid");
+			if (l_Grid != null)
+			{
+				l_Grid.State.Moniker = m_MONIKER;
+				l_Grid.OnDoubleClickRuleId = "SelectRecord";
+			}
+			return base.InitialLoad();
+		}
+
+		/// <summary>Runs the search with the where conditions ops added, and the code typed in.</summary>
 		protected Result PerformSearchAddingWhereOps(DBOperativeCollection ops)
 		{
-			Result r = Result.Success;
-			r += base.PerformSearch();
-			return r;
+			string l_Code = Converter.CastToString(GetControlValue("ebCode")).Trim();
+			if (l_Code.Length > 0) ops.Add(new IDOperativeByCommonID("AssetManagement.Storm", m_BIND + ".ObservationCode", ComparisonOperator.BEGINS, l_Code));
+			return PerformSearch(ops, false);
 		}
 	}
 }

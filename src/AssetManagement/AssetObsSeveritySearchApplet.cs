@@ -9,7 +9,8 @@ namespace Welririx.AssetManagement
 {
 	/// <summary>
 	/// Base of the severity search: searches the severities of m_MONIKER of the parent inspection type m_ParentKey,
-	/// narrowed to the observation code m_ObsCode when one is given.
+	/// narrowed to the observation code m_ObsCode when one is given. A code typed in narrows the list; Open on a row
+	/// returns the severity's key.
 	/// </summary>
 	public class AssetObsSeveritySearchApplet : Welririx.Search.SearchApplet
 	{
@@ -31,12 +32,33 @@ namespace Welririx.AssetManagement
 			get { return string.Empty; }
 		}
 
-		/// <summary>Runs the search with the where conditions ops added.</summary>
+		/// <summary>Lists the severities of the inspection type with the key, of the observation code when one is given.</summary>
+		public Result InitView(int p_ParentKey, string p_ObsCode)
+		{
+			m_ParentKey = p_ParentKey;
+			m_ObsCode = p_ObsCode;
+			Result r = InitView(true, true, PagePath + "/../AssetManagementApplet/AssetObsSeveritySearch.ascx");
+			SetViewTabTitle("Severities");
+			return r;
+		}
+
+		protected override Result InitialLoad()
+		{
+			Grid l_Grid = FindControl<Grid>("sGrid");
+			if (l_Grid != null)
+			{
+				l_Grid.State.Moniker = m_MONIKER;
+				l_Grid.OnDoubleClickRuleId = "SelectRecord";
+			}
+			return base.InitialLoad();
+		}
+
+		/// <summary>Runs the search with the where conditions ops added, and the code typed in.</summary>
 		protected Result PerformSearchAddingWhereOps(DBOperativeCollection ops)
 		{
-			Result r = Result.Success;
-			r += base.PerformSearch();
-			return r;
+			string l_Code = Converter.CastToString(GetControlValue("ebCode")).Trim();
+			if (l_Code.Length > 0) ops.Add(new IDOperativeByCommonID("AssetManagement.Storm", m_BIND + ".Code", ComparisonOperator.BEGINS, l_Code));
+			return PerformSearch(ops, false);
 		}
 	}
 }

@@ -21,6 +21,8 @@ namespace Welririx.AssetManagement
 		public string AccessGroup { get; set; }
 		public DateTime? EffectiveDate { get; set; }
 		public DateTime? ExpireDate { get; set; }
+		/// <summary>Instructions for the inspectors, shown by the instruction (info button) applet.</summary>
+		public string Instructions { get; set; }
 
 		protected override object[] UniqueFields
 		{

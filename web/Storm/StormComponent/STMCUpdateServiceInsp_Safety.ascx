@@ -1,0 +1,8 @@
+<%@ Control Language="C#" Inherits="System.Web.UI.UserControl" %>
+<w:TabPage ID="tpInfo" runat="server">
+<p>Safety messages</p>
+<w:Grid ID="gdSafetyMessage" runat="server">
+  <w:GridColumn ID="gcSafetyMessageKey" runat="server" HeaderText="Safety message" />
+  <w:GridColumn ID="gcSortOrder" runat="server" HeaderText="Sort order" />
+</w:Grid>
+</w:TabPage>

@@ -1,0 +1,6 @@
+<%@ Control Language="C#" Inherits="System.Web.UI.UserControl" %>
+<w:TabPage ID="tpInfo" runat="server">
+<w:AttachmentsCtl ID="AttachmentsCtl1" runat="server" Text="Attachments" />
+</w:TabPage>
+<w:GridColumn ID="gcSafetyMessageKey" runat="server" />
+<w:GridColumn ID="gcSortOrder" runat="server" />
