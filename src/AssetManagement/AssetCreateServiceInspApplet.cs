@@ -303,7 +303,10 @@ namespace Welririx.AssetManagement
 			return CompList.Add(m_MON_INDXHIST, "IndexHistory");
 		}
 
-		/// <summary>Finds the asset with the inspection's asset ID among the assets of the inspection type's asset type.</summary>
+		/// <summary>
+		/// Finds the asset with the inspection's asset ID among the assets of the inspection type's asset type; the asset
+		/// given by the viewer stays when it has that ID (the lines, known by their two ends, share the ID of their first end).
+		/// </summary>
 		private Result FindAsset()
 		{
 			ServiceInspection l_Insp = Inspection;
@@ -314,7 +317,7 @@ namespace Welririx.AssetManagement
 			if (!l_IsComponent) l_Ops.Add(new IDOperativeByCommonID("AssetManagement.Storm", "Asset.AssetType.AssetType", l_Insp.AssetType));
 			DataTable l_Rows = BusinessComponent.Search(l_Table, l_Ops, null);
 			if (l_Rows.Rows.Count == 0) return Refuse(m_MSG_ASSET);
-			l_Insp.AssetKey = Converter.CastToInt(l_Rows.Rows[0]["AssetKey"]);
+			if (l_Rows.Select("AssetKey = " + l_Insp.AssetKey).Length == 0) l_Insp.AssetKey = Converter.CastToInt(l_Rows.Rows[0]["AssetKey"]);
 			l_Insp.AssetID = l_ID;
 			return Result.Success;
 		}
