@@ -27,5 +27,3 @@
   <w:GridColumn ID="colObsComment" runat="server" Bind="Comment" HeaderText="Comment" />
 </w:Grid>
 </w:TabPage>
-<w:GridColumn ID="gcSafetyMessageKey" runat="server" />
-<w:GridColumn ID="gcSortOrder" runat="server" />

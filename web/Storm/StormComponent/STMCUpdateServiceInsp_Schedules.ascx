@@ -43,5 +43,3 @@
   <w:GridColumn ID="cFeqEndDate" runat="server" Bind="EndDate" HeaderText="To" />
 </w:Grid>
 </w:TabPage>
-<w:GridColumn ID="gcSafetyMessageKey" runat="server" />
-<w:GridColumn ID="gcSortOrder" runat="server" />

@@ -4,5 +4,3 @@
   <w:HTMLComments ID="HTMLComments1" runat="server" Bind="ServiceInsp.Comments" />
 </w:GroupBox>
 </w:TabPage>
-<w:GridColumn ID="gcSafetyMessageKey" runat="server" />
-<w:GridColumn ID="gcSortOrder" runat="server" />

@@ -9,5 +9,3 @@
   <w:GridColumn ID="colUsageDate" runat="server" Bind="UsageDate" HeaderText="Date" />
 </w:Grid>
 </w:TabPage>
-<w:GridColumn ID="gcSafetyMessageKey" runat="server" />
-<w:GridColumn ID="gcSortOrder" runat="server" />

@@ -2,5 +2,3 @@
 <w:TabPage ID="tpInfo" runat="server">
 <w:AttachmentsCtl ID="AttachmentsCtl1" runat="server" Text="Attachments" />
 </w:TabPage>
-<w:GridColumn ID="gcSafetyMessageKey" runat="server" />
-<w:GridColumn ID="gcSortOrder" runat="server" />
