@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement
 	public class AssetCreateServiceInspObsApplet : ChildVisualApplet
 	{
 		/// <summary>Message id shown when the pick lists need the inspection type.</summary>
-		protected const string m_MSG_SELECTTYPE = "SelectInspectionType";
+		private const string m_MSG_SELECTTYPE = "SelectInspectionType";
 
 		/// <summary>Message id shown when the observation code is not one of the inspection type's.</summary>
 		private const string m_MSG_OBSERVATION = "InvalidObservation";
@@ -27,7 +27,7 @@ namespace Welririx.AssetManagement
 		private const string m_MSG_SEVERITY = "InvalidSeverity";
 
 		/// <summary>Message id shown when no inspection has the key.</summary>
-		protected const string m_MSG_NOINSPECTION = "InspectionNotFound";
+		private const string m_MSG_NOINSPECTION = "InspectionNotFound";
 
 		/// <summary>State key of the inspection's sample units (a list of InspectionSampleUnit).</summary>
 		protected const string m_SAMPLEUNITS = "SampleUnits";
