@@ -270,7 +270,7 @@ namespace Welririx.AssetManagement.Storm
 			// Child tabs are validated first; nothing below runs unless they pass with no errors
 			// at all, not just no failure.
 			result = ValidateChildApplets();
-			if (result.IsSuccess && result.Severity == ResultSeverity.NO_ERROR)
+			if (result.IsSuccess && result.Severity == ResultSeverity.Information)
 			{
 				IStormMain obj = (IStormMain)CompList.GetByID(m_ASSET);
 				if (obj != null)

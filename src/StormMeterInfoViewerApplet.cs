@@ -288,7 +288,7 @@ namespace Welririx.AssetManagement.Storm
                 l_Result = ValidateChildApplets();
                 // Child applets can return success with a warning severity. Only a clean success
                 // goes on to the location checks or the save.
-                if (l_Result.IsSuccess && l_Result.Severity == ResultSeverity.Success)
+                if (l_Result.IsSuccess && l_Result.Severity == ResultSeverity.Information)
                 {
                     IStormMeter l_Component = (IStormMeter)CompList.GetByID(m_STORMMETER);
                     // An address key of 1 or less counts as no address, so the location checks are
@@ -414,7 +414,7 @@ namespace Welririx.AssetManagement.Storm
             Result l_Result = Result.Success;
 
             l_Result = ValidateChildApplets();
-            if (l_Result.IsSuccess && l_Result.Severity == ResultSeverity.Success)
+            if (l_Result.IsSuccess && l_Result.Severity == ResultSeverity.Information)
             {
                 IStormMeter l_Component = (IStormMeter)CompList.GetByID(m_STORMMETER);
                 

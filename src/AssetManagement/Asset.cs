@@ -59,6 +59,8 @@ namespace Welririx.AssetManagement
 		public string ServiceStatus { get; set; }
 		public string Ownership { get; set; }
 		public string AsBuilt { get; set; }
+		/// <summary>Comments on the asset (its info viewer's Comments tab).</summary>
+		public string Comments { get; set; }
 
 		/// <summary>Link components of a lift station asset; other assets have none.</summary>
 		public virtual IAssetComponentCollection STLSLinkComponents { get { return null; } }

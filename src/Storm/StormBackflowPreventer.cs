@@ -13,5 +13,6 @@ namespace Welririx.AssetManagement.Storm
 
 		public double Size { get; set; }
 		public string SizeUOM { get; set; }
+		public string Responsibility { get; set; }
 	}
 }

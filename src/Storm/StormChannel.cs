@@ -6,9 +6,32 @@ namespace Welririx.AssetManagement.Storm
 	/// <summary>Storm channel asset, an open channel between two storm assets.</summary>
 	public class StormChannel : StormLineAsset, IStormChannel
 	{
+		private StormChannelDrainageConnectionCollection m_Drains;
+
 		public StormChannel()
 		{
 			SetAssetType(Welririx.AssetManagement.AssetType.StormChannel, "STCH");
+		}
+
+		/// <summary>The channel's drain connections, loaded on first use after each load of the channel.</summary>
+		public StormChannelDrainageConnectionCollection DrainageConnections
+		{
+			get
+			{
+				if (m_Drains == null)
+				{
+					m_Drains = new StormChannelDrainageConnectionCollection { MasterComponent = AssetKey };
+					if (AssetKey != 0) m_Drains.Load();
+				}
+				return m_Drains;
+			}
+		}
+
+		/// <summary>Loads the channel; its drain connections are read again when next used.</summary>
+		public override Result LoadByKey()
+		{
+			m_Drains = null;
+			return base.LoadByKey();
 		}
 
 		public string UnitType { get; set; }

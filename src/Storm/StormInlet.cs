@@ -29,5 +29,17 @@ namespace Welririx.AssetManagement.Storm
 		public string InletDepthUOM { get; set; }
 		public double OutletDepth { get; set; }
 		public string OutletDepthUOM { get; set; }
+		/// <summary>Connection to the main: pipe, length, inverts, distance unit and direction.</summary>
+		public string PipeType { get; set; }
+		public double PipeSize { get; set; }
+		public string PipeSizeUOM { get; set; }
+		public double ConnectionLength { get; set; }
+		public string ConnectionLengthUOM { get; set; }
+		public double UpstreamInvert { get; set; }
+		public string UpstreamInvertUOM { get; set; }
+		public double DownstreamInvert { get; set; }
+		public string DownstreamInvertUOM { get; set; }
+		public string DownstreamDistanceUOM { get; set; }
+		public string InletDirection { get; set; }
 	}
 }

@@ -34,6 +34,13 @@ namespace Welririx.AssetManagement.Storm
 			}
 		}
 
+		/// <summary>Loads the station; its link components are read again when next used.</summary>
+		public override Result LoadByKey()
+		{
+			m_Links = null;
+			return base.LoadByKey();
+		}
+
 		public string UnitType { get; set; }
 		public string ModelNumber { get; set; }
 		public string SerialNumber { get; set; }

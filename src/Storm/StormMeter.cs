@@ -17,6 +17,19 @@ namespace Welririx.AssetManagement.Storm
 		/// <summary>Meter type.</summary>
 		[Nested]
 		public IStormMeterType UnitType { get; set; }
+		public string Manufacturer { get; set; }
+		public string ModelNumber { get; set; }
+		public string SerialNumber { get; set; }
+		public double Size { get; set; }
+		public string SizeUOM { get; set; }
+		public double PipeSize { get; set; }
+		public string PipeSizeUOM { get; set; }
+		public double WetWell { get; set; }
+		public string WetWellUOM { get; set; }
+		public double OverflowElevation { get; set; }
+		public string OverflowElevationUOM { get; set; }
+		public double Elevation { get; set; }
+		public string ElevationUOM { get; set; }
 
 		/// <summary>A position is required where another meter stands at the same address, to tell the meters apart.</summary>
 		public Result IsPositionRequired(IAddress address, ref bool requirePosition)

@@ -11,6 +11,8 @@ namespace Welririx.AssetManagement.Storm
 		public int AssetKey { get; set; }
 		public string ID { get; set; }
 		public string UnitDesc { get; set; }
+		/// <summary>Key of the meter the component is installed on.</summary>
+		public int StormMeter { get; set; }
 		public DateTime? ExpireDate { get; set; }
 	}
 }

@@ -1,3 +1,4 @@
+using System;
 using Welririx.Core;
 using Welririx.Core.Business;
 
@@ -10,5 +11,13 @@ namespace Welririx.AssetManagement.Storm
 		{
 			SetAssetType(Welririx.AssetManagement.AssetType.StormMeterRegister, "STMR");
 		}
+
+		public DateTime? ManufacturedDate { get; set; }
+		public DateTime? PurchasedDate { get; set; }
+		public string UnitType { get; set; }
+		public string Manufacturer { get; set; }
+		public string ModelNumber { get; set; }
+		public string SerialNumber { get; set; }
+		public int NumberOfDials { get; set; }
 	}
 }

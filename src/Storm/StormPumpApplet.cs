@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.Storm
 								ReturnToHomePage();
 							string l_Message = "SuccessAdded";
 							r += LoadLocalString(ref l_Message, "SuccessAdded");
-							CallChildApplet("Welririx.AssetManagement.AssetManagementStatusApplet", null, true, l_Pump.AssetKey, l_Message, l_Pump.ID, null, l_Pump.AssetKey);
+							CallChildApplet("Welririx.AssetManagement.AssetManagementStatusApplet", null, true, l_Pump.AssetKey, l_Message, l_Pump.ID, "Welririx.AssetManagement.Storm.StormPumpInfoViewerApplet", l_Pump.AssetKey);
 							IsClean = true;
 						}
 					}

@@ -70,7 +70,7 @@ namespace Welririx.AssetManagement.Storm
 								ReturnToHomePage();
 							string l_Message = "SuccessAdded";
 							r += LoadLocalString(ref l_Message, "SuccessAdded");
-							CallChildApplet("Welririx.AssetManagement.AssetManagementStatusApplet", null, true, l_Register.AssetKey, l_Message, l_Register.ID, null, l_Register.AssetKey);
+							CallChildApplet("Welririx.AssetManagement.AssetManagementStatusApplet", null, true, l_Register.AssetKey, l_Message, l_Register.ID, "Welririx.AssetManagement.Storm.StormRegisterInfoViewerApplet", l_Register.AssetKey);
 							IsClean = true;
 						}
 					}

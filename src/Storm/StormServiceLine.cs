@@ -36,6 +36,12 @@ namespace Welririx.AssetManagement.Storm
 		public int NumberOfTaps { get; set; }
 		public string Cleanout { get; set; }
 		public string Manufacturer { get; set; }
+		/// <summary>Supplemental information: the discharger's registration numbers.</summary>
+		public string DunsNumber { get; set; }
+		public string NpdesID { get; set; }
+		public string EpaID { get; set; }
+		public string UicID { get; set; }
+		public string SicCode { get; set; }
 		[Nested]
 		public IAddress TapAddress { get; set; }
 	}

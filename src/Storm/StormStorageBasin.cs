@@ -29,5 +29,6 @@ namespace Welririx.AssetManagement.Storm
 		public string MinimumLevelRLUOM { get; set; }
 		public double MinimumLevelGauge { get; set; }
 		public string MinimumLevelGaugeUOM { get; set; }
+		public string UnitType { get; set; }
 	}
 }

@@ -313,9 +313,14 @@ namespace Welririx.UI.Web
 			if (ViewUrl != null) m_Titles[ViewUrl] = title;
 		}
 
-		/// <summary>Loads a control into a UserControlContainer of the current view.</summary>
+		/// <summary>Loads a control into a UserControlContainer of the current view (named by its ID or its ClientID).</summary>
 		public Result SwapView(string containerId, string url)
 		{
+			if (Page != null)
+			{
+				var l_Ctl = Page.FindControlDeep(containerId) ?? Page.FindByUniqueOrClientId(containerId);
+				if (l_Ctl != null) containerId = l_Ctl.ID;
+			}
 			m_Contents[containerId] = url;
 			if (Page != null) Page.LoadContainers();
 			return Result.Success;

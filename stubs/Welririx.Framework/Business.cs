@@ -86,7 +86,7 @@ namespace Welririx.Core.Business
 		public IComponent this[int index] { get { return (IComponent)List[index]; } }
 	}
 
-	/// <summary>Marks the property that LoadByKey, Update and Delete use (an int key is numbered on Add).</summary>
+	/// <summary>Marks the property that LoadByKey, Update and Delete use (an int key is numbered on Add, from 2).</summary>
 	[AttributeUsage(AttributeTargets.Property)]
 	public sealed class ComponentKeyAttribute : Attribute { }
 
@@ -301,7 +301,8 @@ namespace Welririx.Core.Business
 				PropertyInfo l_Key = KeyInfo;
 				if (l_Key.PropertyType == typeof(int) && (int)l_Key.GetValue(this, null) == 0)
 				{
-					using (var l_Cmd = Command(l_Conn, "SELECT IFNULL(MAX(\"" + l_Key.Name + "\"), 0) + 1 FROM \"" + TableName + "\"", null))
+					// Keys 0 and 1 stand for "no record" in the code (m_AssetKey > 1, DrainKey > 1, AddressKey > 1), so numbering starts at 2.
+					using (var l_Cmd = Command(l_Conn, "SELECT IFNULL(MAX(\"" + l_Key.Name + "\"), 1) + 1 FROM \"" + TableName + "\"", null))
 					{
 						l_Key.SetValue(this, Convert.ToInt32(l_Cmd.ExecuteScalar()), null);
 					}

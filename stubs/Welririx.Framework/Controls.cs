@@ -335,6 +335,12 @@ namespace Welririx.UI.Web.Controls
 	/// <summary>Tabs: a strip of buttons and the current tab's content.</summary>
 	public class TabPane : WContainer
 	{
+		/// <summary>A tab pane holds its tabs only: the text between them in the markup is dropped.</summary>
+		protected override void AddParsedSubObject(object obj)
+		{
+			if (obj is TabPage) base.AddParsedSubObject(obj);
+		}
+
 		internal string CurrentTab
 		{
 			get
@@ -439,6 +445,9 @@ namespace Welririx.UI.Web.Controls
 
 		public GridState() { DeletedKeys = new ArrayList(); }
 
+		/// <summary>The selected key: a search hands back its grid state, and callers that take a key read it so.</summary>
+		public override string ToString() { return SelectedKey.CastToString(); }
+
 		public IList<GridRow> Rows { get { return m_Rows; } }
 
 		public GridRowCollection SelectedRows
@@ -484,10 +493,12 @@ namespace Welririx.UI.Web.Controls
 			}
 		}
 
+		/// <summary>Empties the grid; the deletions of the rows it held are done with too.</summary>
 		public void ClearData()
 		{
 			m_Rows.Clear();
 			SelectedKey = null;
+			DeletedKeys.Clear();
 		}
 
 		/// <summary>Forgets the deletions once they are applied.</summary>
@@ -681,11 +692,31 @@ namespace Welririx.Property
 		int AddressKey { get; set; }
 	}
 
-	/// <summary>An address: its key and the address as the AddressControl shows it, one line.</summary>
+	/// <summary>
+	/// An address: its key and the address as the AddressControl shows it, one line. Typing the line of a
+	/// stored address picks that address (its key); any other line has key 0.
+	/// </summary>
 	public class Address : Welririx.Core.Business.BusinessComponent, IAddress
 	{
+		private string m_Line;
+
 		[Welririx.Core.Business.ComponentKey]
 		public int AddressKey { get; set; }
-		public string Line { get; set; }
+
+		public string Line
+		{
+			get { return m_Line; }
+			set
+			{
+				if (value == m_Line) return;
+				m_Line = value;
+				AddressKey = 0;
+				if (string.IsNullOrEmpty(value)) return;
+				var l_Where = new Welririx.Core.Data.DBOperativeCollection();
+				l_Where.Add(new Welririx.Core.Data.IDOperativeByCommonID(null, "Address.Line", value));
+				DataTable l_Rows = Search(typeof(Address), l_Where, "\"AddressKey\"");
+				if (l_Rows.Rows.Count > 0) AddressKey = Welririx.Core.Converter.CastToInt(l_Rows.Rows[0]["AddressKey"]);
+			}
+		}
 	}
 }

@@ -14,7 +14,7 @@ namespace Welririx.Search
 	/// A search screen. Its view (by default ~/Search/&lt;applet class&gt;.ascx) has a grid with a
 	/// Moniker (the component class searched) and criteria controls; a criterion with a SearchField
 	/// ("Table.Column") becomes a condition. Double-clicking a row (SelectRecord) closes the search
-	/// and hands the row's key to the caller.
+	/// and hands the result grid's state, that row selected, to the caller (it reads as the row's key).
 	/// </summary>
 	public class SearchApplet : ChildVisualApplet
 	{
@@ -123,10 +123,13 @@ namespace Welririx.Search
 			return Result.Success;
 		}
 
-		/// <summary>Closes the search and hands the chosen row's key to the caller.</summary>
+		/// <summary>Closes the search and hands the result grid's state, the chosen row selected, to the caller.</summary>
 		public virtual Result SelectRecord(string key)
 		{
-			return CloseModalView(true, key);
+			GridState l_Grid = ResultGrid();
+			if (l_Grid == null) return CloseModalView(true, key);
+			l_Grid.SelectedKey = key;
+			return CloseModalView(true, l_Grid);
 		}
 	}
 }

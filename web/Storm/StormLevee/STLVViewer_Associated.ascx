@@ -1,0 +1,14 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Storm.STLVViewer_Associated" %>
+<p><w:EditBox ID="EBInstalledDate" runat="server" Label="Installed" Bind="StormLevee.InstalledDate" /></p>
+<p><w:EditBox ID="EBExpireDate" runat="server" Label="Expires" Bind="StormLevee.ExpireDate" /></p>
+<p><w:EditBox ID="EBExpiredBy" runat="server" Label="Expired by" Bind="StormLevee.ExpiredBy" /></p>
+<p><w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" Bind="StormLevee.ServiceStatus" /></p>
+<p><w:EditBox ID="EBOwnership" runat="server" Label="Ownership" Bind="StormLevee.Ownership" /></p>
+<p><w:EditBox ID="EBAsBuilt" runat="server" Label="As built" Bind="StormLevee.AsBuilt" /></p>
+<p><w:AssetControl ID="ACSite" runat="server" Label="Site" Enabled="false" /></p>
+<p><w:AssetControl ID="ACComplex" runat="server" Label="Complex" Enabled="false" /></p>
+<p><w:AssetControl ID="ACUsageArea" runat="server" Label="Usage area" Enabled="false" /></p>
+<w:Grid ID="gdSafetyMessage" runat="server">
+    <w:GridColumn ID="gcMessage" runat="server" Bind="Message" HeaderText="Safety message" />
+  </w:Grid>
+<p:AddressControl ID="uccAddress" runat="server" Visible="false" />

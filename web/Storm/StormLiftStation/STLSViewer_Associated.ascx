@@ -1,0 +1,16 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Storm.STLSViewer_Associated" %>
+<p><w:EditBox ID="EBInstalledDate" runat="server" Label="Installed" Bind="StormLiftStation.InstalledDate" /></p>
+<p><w:EditBox ID="EBExpireDate" runat="server" Label="Expires" Bind="StormLiftStation.ExpireDate" /></p>
+<p><w:EditBox ID="EBExpiredBy" runat="server" Label="Expired by" Bind="StormLiftStation.ExpiredBy" /></p>
+<p><w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" Bind="StormLiftStation.ServiceStatus" /></p>
+<p><w:EditBox ID="EBOwnership" runat="server" Label="Ownership" Bind="StormLiftStation.Ownership" /></p>
+<p><w:EditBox ID="EBAsBuilt" runat="server" Label="As built" Bind="StormLiftStation.AsBuilt" /></p>
+<p><w:AssetControl ID="ACStormMain" runat="server" Label="Storm main" Enabled="false" /></p>
+<p><w:AssetControl ID="ACSite" runat="server" Label="Site" Enabled="false" /></p>
+<p><w:AssetControl ID="ACComplex" runat="server" Label="Complex" Enabled="false" /></p>
+<p><w:AssetControl ID="ACUsageArea" runat="server" Label="Usage area" Enabled="false" /></p>
+<p><w:AssetControl ID="ACStreetSegment" runat="server" Label="Street segment" Enabled="false" /></p>
+<w:Grid ID="gdSafetyMessage" runat="server">
+    <w:GridColumn ID="gcMessage" runat="server" Bind="Message" HeaderText="Safety message" />
+  </w:Grid>
+<p:AddressControl ID="uccAddress" runat="server" Visible="false" />

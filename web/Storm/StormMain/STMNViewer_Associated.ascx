@@ -1,0 +1,15 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Storm.STMNViewer_Associated" %>
+<p><w:EditBox ID="EBInstalledDate" runat="server" Label="Installed" Bind="StormMain.InstalledDate" /></p>
+<p><w:EditBox ID="EBExpireDate" runat="server" Label="Expires" Bind="StormMain.ExpireDate" /></p>
+<p><w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" Bind="StormMain.ServiceStatus" /></p>
+<p><w:EditBox ID="EBOwnership" runat="server" Label="Ownership" Bind="StormMain.Ownership" /></p>
+<p><w:EditBox ID="EBAsBuilt" runat="server" Label="As built" Bind="StormMain.AsBuilt" /></p>
+<p><w:AssetControl ID="ACSite" runat="server" Label="Site" Enabled="false" /></p>
+<p><w:AssetControl ID="ACComplex" runat="server" Label="Complex" Enabled="false" /></p>
+<p><w:AssetControl ID="ACUsageArea" runat="server" Label="Usage area" Enabled="false" /></p>
+<p><w:AssetControl ID="ACStreetSegment" runat="server" Label="Street segment" Enabled="false" /></p>
+<p><w:EditBox ID="EBExpiredBy" runat="server" Label="Expired by" Bind="StormMain.ExpiredBy" /></p>
+<w:Grid ID="gdSafetyMessage" runat="server">
+    <w:GridColumn ID="gcMessage" runat="server" Bind="Message" HeaderText="Safety message" />
+  </w:Grid>
+<p:AddressControl ID="uccAddress" runat="server" Visible="false" />

@@ -1,0 +1,2 @@
+<%@ Control Language="C#" Inherits="System.Web.UI.UserControl" %>
+<w:AttachmentsCtl ID="acAssetAttachments" runat="server" Text="Attachments" />

@@ -1,0 +1,35 @@
+<%@ Page Language="C#" Inherits="Welririx.UI.Web.Controls.Page" %>
+<!DOCTYPE html>
+<html>
+<head runat="server"><title>Storm meter</title><link rel="stylesheet" href="../../site.css" /></head>
+<body>
+<p><a href="../../Default.aspx">Start page</a></p>
+<form id="form1" runat="server">
+<w:GroupBox ID="GroupBox1" runat="server" Text="Storm meter">
+  <p><w:EditBox ID="EBUnitID" runat="server" Label="ID" Bind="StormMeter.ID" Required="true" /></p>
+  <p><w:EditBox ID="EBAssetDescription" runat="server" Label="Description" Bind="StormMeter.UnitDesc" /></p>
+  <p><p:AddressControl ID="uccAddress" runat="server" Label="Address" Bind="StormMeter.Address.Line" /></p>
+</w:GroupBox>
+<w:TabPane ID="TPViewer" runat="server">
+  <w:TabPage ID="swpLocation" runat="server" Text="Location" Method="Rule_swpLocation" />
+  <w:TabPage ID="swpStructural" runat="server" Text="Structural" Method="Rule_swpStructural" />
+  <w:TabPage ID="swpAssociated" runat="server" Text="Associated" Method="Rule_swpAssociated" />
+  <w:TabPage ID="swpNamePlate" runat="server" Text="Name plate" Method="Rule_swpNamePlate" />
+  <w:TabPage ID="swpPerfInds" runat="server" Text="Performance indicators" Method="Rule_swpPerfInds" />
+  <w:TabPage ID="swpHistory" runat="server" Text="History" Method="Rule_swpHistory" />
+  <w:TabPage ID="swpAttach" runat="server" Text="Attachments" Method="Rule_swpAttach" />
+  <w:TabPage ID="swpComments" runat="server" Text="Comments" Method="Rule_swpComments" />
+  <w:TabPage ID="swpReadings" runat="server" Text="Readings" Method="Rule_swpReadings" />
+  <w:TabPage ID="swpMeterAssets" runat="server" Text="Meter components" Method="Rule_swpMeterAssets" />
+</w:TabPane>
+<w:NavigationBar ID="NavigationBar1" runat="server">
+  <w:Button ID="btnPrevious" runat="server" Text="Previous" Rule="InfoPreviousRule" />
+  <w:Button ID="btnNext" runat="server" Text="Next" Rule="InfoNextRule" />
+  <w:Button ID="btnSave" runat="server" Text="Save" Rule="PreUpdateRule" />
+  <w:Button ID="btnCreateServInsp" runat="server" Text="New service inspection" Rule="CreateServiceInspRule" />
+  <w:Button ID="btnCreateAsset" runat="server" Text="New asset like this" Rule="CreateAssetRule" />
+  <w:Button ID="btnClose" runat="server" Text="Close" Rule="DefaultCancelRule" />
+</w:NavigationBar>
+</form>
+</body>
+</html>

@@ -1,0 +1,18 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Storm.STMSViewer_Associated" %>
+<p><w:EditBox ID="EBInstalledDate" runat="server" Label="Installed" Bind="StormMiscellaneous.InstalledDate" /></p>
+<p><w:EditBox ID="EBExpireDate" runat="server" Label="Expires" Bind="StormMiscellaneous.ExpireDate" /></p>
+<p><w:EditBox ID="EBExpiredBy" runat="server" Label="Expired by" Bind="StormMiscellaneous.ExpiredBy" /></p>
+<p><w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" Bind="StormMiscellaneous.ServiceStatus" /></p>
+<p><w:EditBox ID="EBOwnership" runat="server" Label="Ownership" Bind="StormMiscellaneous.Ownership" /></p>
+<p><w:EditBox ID="EBAsBuilt" runat="server" Label="As built" Bind="StormMiscellaneous.AsBuilt" /></p>
+<p><w:AssetControl ID="ACStormMain" runat="server" Label="Storm main" Enabled="false" /></p>
+<p><w:AssetControl ID="ACSite" runat="server" Label="Site" Enabled="false" /></p>
+<p><w:AssetControl ID="ACComplex" runat="server" Label="Complex" Enabled="false" /></p>
+<p><w:AssetControl ID="ACUsageArea" runat="server" Label="Usage area" Enabled="false" /></p>
+<p><w:AssetControl ID="ACStreetSegment" runat="server" Label="Street segment" Enabled="false" /></p>
+<p><w:AssetControl ID="ACServiceLine" runat="server" Label="Service line" Enabled="false" /></p>
+<p><w:AssetControl ID="ACIntersection" runat="server" Label="Intersection" Enabled="false" /></p>
+<w:Grid ID="gdSafetyMessage" runat="server">
+    <w:GridColumn ID="gcMessage" runat="server" Bind="Message" HeaderText="Safety message" />
+  </w:Grid>
+<p:AddressControl ID="uccAddress" runat="server" Visible="false" />

@@ -1,0 +1,4 @@
+<%@ Control Language="C#" Inherits="Welririx.AssetManagement.Storm.STNDViewer_Structural" %>
+<p><w:EditBox ID="EBUnitType" runat="server" Label="Type" Bind="StormNode.UnitType" /> <w:EditBox ID="EBModelNumber" runat="server" Label="Model number" Bind="StormNode.ModelNumber" /> <w:EditBox ID="EBSerialNumber" runat="server" Label="Serial number" Bind="StormNode.SerialNumber" /> <w:EditBox ID="ebManufacturer" runat="server" Label="Manufacturer" Bind="StormNode.Manufacturer" /></p>
+<p><w:EditBox ID="EBDistanceFromEndpoint" runat="server" Label="Distance from endpoint" Bind="StormNode.DistanceFromEndpoint" /> <w:DropDownBox ID="ddbDistUOM" runat="server" Label="unit" Bind="StormNode.DistanceFromEndpointUOM" /> <w:Label ID="Label1" runat="server" Text="from the" /> <w:DropDownBox ID="ddbDirection" runat="server" Options="upstream end,downstream end" Bind="StormNode.Direction" /></p>
+<p:AddressControl ID="uccAddress" runat="server" Visible="false" />
