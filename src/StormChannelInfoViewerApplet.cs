@@ -128,7 +128,7 @@ namespace Welririx.AssetManagement.Storm
 			res += base.LoadUOMDropDownBox("ddbLBHeightUOM", "LENGTH");
 			res += base.LoadUOMDropDownBox("ddbRBHeightUOM", "LENGTH");
 			res += base.LoadUOMDropDownBox("ddbLBSlopeUOM", "LENGTH");
-			res += base.LoadUOMDropDownBox("ddbRBSlopeUOM", "LENGTH");
+			res += base.LoadUOMDropDownBox("ddbRBSlope", "LENGTH");
             res += base.LoadUOMDropDownBox("ddbCapacityUOM", "VOLUME");
 			res += base.LoadUOMDropDownBox("ddbUDepthUOM", "LENGTH");
 			res += base.LoadUOMDropDownBox("ddbDDepthUOM", "LENGTH");

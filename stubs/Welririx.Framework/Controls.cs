@@ -531,11 +531,9 @@ namespace Welririx.UI.Web.Controls
 			get
 			{
 				var l_State = Get<GridState>("State", null);
-				if (l_State == null)
-				{
-					l_State = new GridState { KeyColumn = m_KeyColumn, Bind = Bind, Moniker = Moniker };
-					Set("State", l_State);
-				}
+				if (l_State == null) l_State = new GridState { KeyColumn = m_KeyColumn, Bind = Bind, Moniker = Moniker };
+				// A state the markup's settings made before the grid was on the page is kept in the applet's memory from then on.
+				Set("State", l_State);
 				// The markup may set a grid setting before Bind, Moniker or KeyColumn: take them when the state lacks them.
 				if (l_State.Bind == null) l_State.Bind = Bind;
 				if (l_State.Moniker == null) l_State.Moniker = Moniker;

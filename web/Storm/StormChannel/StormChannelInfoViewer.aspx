@@ -5,6 +5,7 @@
 <body>
 <p><a href="../../Default.aspx">Start page</a></p>
 <form id="form1" runat="server">
+<w:UCCBindOverride ID="uccBindOverride1" runat="server">
 <w:GroupBox ID="GroupBox1" runat="server" Text="Storm channel">
   <p><w:EditBox ID="EBMainTypeFrom" runat="server" Label="From asset type" Bind="StormChannel.UnitIDAsset.AssetType.ComponentTypeCode" Enabled="false" /></p>
   <p><w:EditBox ID="EBMainAssetFrom" runat="server" Label="From asset key" Bind="StormChannel.UnitIDAsset.AssetKey" Enabled="false" /></p>
@@ -16,6 +17,7 @@
   <p><p:AddressControl ID="uccAddress" runat="server" Label="Address" Bind="StormChannel.Address.Line" /></p>
   <w:EditBox ID="EBInletDepth" runat="server" Visible="false" />
 </w:GroupBox>
+</w:UCCBindOverride>
 <w:TabPane ID="TPViewer" runat="server">
   <w:TabPage ID="swpLocation" runat="server" Text="Location" Method="Rule_swpLocation" />
   <w:TabPage ID="swpStructural" runat="server" Text="Structural" Method="Rule_swpStructural" />

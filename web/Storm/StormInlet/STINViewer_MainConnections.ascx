@@ -1,5 +1,5 @@
 <%@ Control Language="C#" Inherits="Welririx.AssetManagement.Storm.STINViewer_MainConnections" %>
-<p><w:AssetControl ID="acChildMain" runat="server" Label="Main ID" Bind="StormInlet.MainLine.ID" /></p>
+<p><w:AssetControl ID="acChildMain" runat="server" Label="Main key" Bind="StormInlet.MainLine.AssetKey" /></p>
 <p><w:AssetControl ID="acInlet" runat="server" Label="Inlet" Enabled="false" /></p>
 <p><w:EditBox ID="ebPipeType" runat="server" Label="Pipe type" Bind="StormInlet.PipeType" /></p>
 <p><w:EditBox ID="ebPipeSize" runat="server" Label="Pipe size" Bind="StormInlet.PipeSize" /> <w:DropDownBox ID="ddbPipeSizeUOM" runat="server" Label="unit" Bind="StormInlet.PipeSizeUOM" /></p>

@@ -5,11 +5,13 @@
 <body>
 <p><a href="../../Default.aspx">Start page</a></p>
 <form id="form1" runat="server">
+<w:UCCBindOverride ID="uccBindOverride1" runat="server">
 <w:GroupBox ID="GroupBox1" runat="server" Text="Storm inlet">
   <p><w:EditBox ID="EBUnitID" runat="server" Label="ID" Bind="StormInlet.ID" Required="true" /></p>
   <p><w:EditBox ID="EBAssetDescription" runat="server" Label="Description" Bind="StormInlet.UnitDesc" /></p>
   <p><p:AddressControl ID="uccAddress" runat="server" Label="Address" Bind="StormInlet.Address.Line" /></p>
 </w:GroupBox>
+</w:UCCBindOverride>
 <w:TabPane ID="TPViewer" runat="server">
   <w:TabPage ID="swpLocation" runat="server" Text="Location" Method="Rule_swpLocation" />
   <w:TabPage ID="swpStructural" runat="server" Text="Structural" Method="Rule_swpStructural" />

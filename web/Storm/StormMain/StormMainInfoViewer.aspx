@@ -5,6 +5,7 @@
 <body>
 <p><a href="../../Default.aspx">Start page</a></p>
 <form id="form1" runat="server">
+<w:UCCBindOverride ID="uccBindOverride1" runat="server">
 <w:GroupBox ID="GroupBox1" runat="server" Text="Storm main">
   <p><w:AssetControl ID="ACMainFrom" runat="server" Label="From asset ID" Bind="StormMain.UnitIDAsset.ID" Required="true" /> <w:AssetControl ID="ACMainTo" runat="server" Label="To asset ID" Bind="StormMain.UnitID2Asset.ID" Required="true" /></p>
   <p><w:EditBox ID="EBParLineNo" runat="server" Label="Parallel line number" Bind="StormMain.ParallelLineNumber" /></p>
@@ -12,6 +13,7 @@
   <p><p:AddressControl ID="uccAddress" runat="server" Label="Address" Bind="StormMain.Address.Line" /></p>
   <w:EditBox ID="EBInletDepth" runat="server" Visible="false" />
 </w:GroupBox>
+</w:UCCBindOverride>
 <w:TabPane ID="TPViewer" runat="server">
   <w:TabPage ID="swpLocation" runat="server" Text="Location" Method="Rule_swpLocation" />
   <w:TabPage ID="swpStructural" runat="server" Text="Structural" Method="Rule_swpStructural" />

@@ -7,6 +7,7 @@
 <p><w:EditBox ID="EBAsBuilt" runat="server" Label="As built" Bind="StormMeter.AsBuilt" /></p>
 <p><w:EditBox ID="ebMeterType" runat="server" Label="Meter type" Bind="StormMeter.UnitType.Code" PopRule="OnMeterTypePopup" /></p>
 <p><w:EditBox ID="ebMeterConfiguration" runat="server" Label="Register configuration" Enabled="false" /></p>
+<w:UserControlContainer ID="uccRegisters" runat="server" Text="Registers" />
 <w:Grid ID="gdSafetyMessage" runat="server">
     <w:GridColumn ID="gcMessage" runat="server" Bind="Message" HeaderText="Safety message" />
   </w:Grid>

@@ -5,7 +5,7 @@
 <p><w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" Bind="StormServiceLine.ServiceStatus" /></p>
 <p><w:EditBox ID="EBOwnership" runat="server" Label="Ownership" Bind="StormServiceLine.Ownership" /></p>
 <p><w:EditBox ID="EBAsBuilt" runat="server" Label="As built" Bind="StormServiceLine.AsBuilt" /></p>
-<p><w:AssetControl ID="ACStormMain" runat="server" Label="Main ID" Bind="StormServiceLine.MainLine.ID" /></p>
+<p><w:AssetControl ID="ACStormMain" runat="server" Label="Main key" Bind="StormServiceLine.MainLine.AssetKey" /></p>
 <p><w:AssetControl ID="ACSite" runat="server" Label="Site" Enabled="false" /></p>
 <p><w:AssetControl ID="ACComplex" runat="server" Label="Complex" Enabled="false" /></p>
 <p><w:AssetControl ID="ACUsageArea" runat="server" Label="Usage area" Enabled="false" /></p>
