@@ -1,0 +1,134 @@
+using Xunit;
+
+namespace Storm.Tests
+{
+	/// <summary>The info viewers (AssetInfoViewerApplet subclasses) with their tabs, and the jobs started from them.</summary>
+	[Collection("site")]
+	public class InfoViewerTests
+	{
+		private readonly Site m_Site;
+		public InfoViewerTests(Site site) { m_Site = site; }
+
+		/// <summary>Adds an asset through its create applet's first page and leaves the browser on the status page.</summary>
+		private static void Create(Browser b, string applet, params string[] idValues)
+		{
+			b.Start(applet);
+			b.Click("btnFinish", idValues);
+			Assert.Contains("/AssetManagementStatus.aspx", b.Url);
+		}
+
+		private string KeyOf(string table, string id)
+		{
+			return m_Site.Rows("SELECT AssetKey FROM " + table + " WHERE ID = '" + id + "'")[0]["AssetKey"];
+		}
+
+		[Fact]
+		public void OpenAnInletFromItsStatusPageChangeItAndSave()
+		{
+			var b = new Browser(m_Site);
+			Create(b, "StormInletApplet", "EBUnitID", "IV-IN1");
+			b.Click("btnOpenViewer");
+			Assert.Contains("/Storm/StormInlet/StormInletInfoViewer.aspx", b.Url);
+			Assert.Equal("IV-IN1", b.ValueOf("EBUnitID"));
+			b.Tab("TPViewer", "swpStructural");
+			Assert.Contains("<option value=\"ft\">ft</option>", b.Html);
+			b.Click("btnSave", "EBAssetDescription", "Kerb inlet", "EBLength", "4.5", "ddbLengthUOM", "ft");
+			Assert.Contains("<div class=\"message\">SuccessUpdated</div>", b.Html);
+
+			var l_Inlet = m_Site.Rows("SELECT * FROM StormInlet WHERE ID = 'IV-IN1'")[0];
+			Assert.Equal("Kerb inlet", l_Inlet["UnitDesc"]);
+			Assert.Equal("4.5", l_Inlet["Length"]);
+			Assert.Equal("ft", l_Inlet["LengthUOM"]);
+		}
+
+		[Fact]
+		public void TheInOutMainsTabListsTheMainsOfAManhole()
+		{
+			var b = new Browser(m_Site);
+			Create(b, "StormManholeApplet", "EBUnitID", "IV-MH1");
+			Create(b, "StormNodeApplet", "EBUnitID", "IV-ND1");
+			Create(b, "StormMainApplet", "ACMainFrom", "IV-ND1", "ACMainTo", "IV-MH1");
+			b.Start("StormManholeInfoViewerApplet", KeyOf("StormManhole", "IV-MH1"));
+			b.Tab("TPViewer", "swpInOutMains");
+			Assert.Contains("<td>In</td><td>IV-ND1</td><td>IV-MH1</td>", b.Html);
+		}
+
+		[Fact]
+		public void AddAndChangeADrainConnectionOfAChannel()
+		{
+			var b = new Browser(m_Site);
+			Create(b, "StormNodeApplet", "EBUnitID", "IV-ND2");
+			Create(b, "StormNodeApplet", "EBUnitID", "IV-ND3");
+			Create(b, "StormChannelApplet", "ACChannelFrom", "IV-ND2", "ACChannelTo", "IV-ND3");
+			b.Click("btnOpenViewer");
+			b.Tab("TPViewer", "swpDrainConnections");
+			b.GridEvent("gDrainConnections", "add", "");
+			Assert.Contains("/Storm/StormChannel/DrainConnectionsSetup.aspx", b.Url);
+			b.Click("button1", "ebIndicator", "IV-DR1", "ebActivity", "kerb", "ebLowValue", "300", "ebUOM", "mm");
+			Assert.Contains("/StormChannelInfoViewer.aspx", b.Url);
+			Assert.Contains("<td>IV-DR1</td><td>kerb</td>", b.Html);
+
+			var l_Drain = m_Site.Rows("SELECT * FROM StormChannelDrainageConnection WHERE DrainID = 'IV-DR1'")[0];
+			Assert.Equal(m_Site.Rows("SELECT AssetKey FROM StormChannel WHERE UnitIDAsset_ID = 'IV-ND2'")[0]["AssetKey"], l_Drain["StormChannelDrainageConnectionKey_AssetKey"]);
+			b.GridEvent("gDrainConnections", "change", l_Drain["DrainageKey"]);
+			Assert.Equal("kerb", b.ValueOf("ebActivity"));
+			b.Click("button1", "ebActivity", "grate");
+			Assert.Contains("<td>IV-DR1</td><td>grate</td>", b.Html);
+			Assert.Equal("grate", m_Site.Rows("SELECT DrainType FROM StormChannelDrainageConnection WHERE DrainID = 'IV-DR1'")[0]["DrainType"]);
+		}
+
+		[Fact]
+		public void AddChangeAndDeleteMeterReadings()
+		{
+			var b = new Browser(m_Site);
+			Create(b, "StormMeterApplet", "EBUnitID", "IV-MT1");
+			string l_Meter = KeyOf("StormMeter", "IV-MT1");
+			b.Click("btnOpenViewer");
+			b.Tab("TPViewer", "swpReadings");
+			b.GridEvent("gridReading", "add", "");
+			Assert.Contains("/Storm/StormMeter/ManageSTMTReading.aspx", b.Url);
+			b.Click("btnSave", "ebReadingDate", "2024-03-01 08:30", "ebReading", "120.5");
+			b.GridEvent("gridReading", "add", "");
+			b.Click("btnSave", "ebReadingDate", "2024-04-01 08:30", "ebReading", "150");
+			Assert.Contains("/StormMeterInfoViewer.aspx", b.Url);
+			var l_Readings = m_Site.Rows("SELECT * FROM MeterReading WHERE StormMeter = " + l_Meter + " ORDER BY ReadingDateTime");
+			Assert.Equal(2, l_Readings.Count);
+			Assert.True(b.Html.IndexOf("<td>150</td>") < b.Html.IndexOf("<td>120.5</td>"));
+
+			b.GridEvent("gridReading", "change", l_Readings[0]["ReadingKey"]);
+			Assert.Equal("120.5", b.ValueOf("ebReading"));
+			b.Click("btnSave", "ebReading", "125");
+			Assert.Contains("<td>125</td>", b.Html);
+			b.GridEvent("gridReading", "delete", l_Readings[1]["ReadingKey"]);
+			b.GridEvent("gridReading", "delete", l_Readings[0]["ReadingKey"]);
+			Assert.Empty(m_Site.Rows("SELECT * FROM MeterReading WHERE StormMeter = " + l_Meter));
+			Assert.Contains("No rows.", b.Html);
+		}
+
+		[Fact]
+		public void AnotherInletsIDIsNotSaved()
+		{
+			var b = new Browser(m_Site);
+			Create(b, "StormInletApplet", "EBUnitID", "IV-IN2");
+			Create(b, "StormInletApplet", "EBUnitID", "IV-IN3");
+			b.Click("btnOpenViewer");
+			b.Click("btnSave", "EBUnitID", "IV-IN2");
+			Assert.Contains("<span class=\"validation\">IDExists</span>", b.Html);
+			Assert.Single(m_Site.Rows("SELECT * FROM StormInlet WHERE ID = 'IV-IN2'"));
+			Assert.Single(m_Site.Rows("SELECT * FROM StormInlet WHERE ID = 'IV-IN3'"));
+		}
+
+		[Fact]
+		public void AMainToItsOwnStartIsNotSaved()
+		{
+			var b = new Browser(m_Site);
+			Create(b, "StormNodeApplet", "EBUnitID", "IV-ND4");
+			Create(b, "StormNodeApplet", "EBUnitID", "IV-ND5");
+			Create(b, "StormMainApplet", "ACMainFrom", "IV-ND4", "ACMainTo", "IV-ND5");
+			b.Click("btnOpenViewer");
+			b.Click("btnSave", "ACMainTo", "IV-ND4");
+			Assert.Contains("<div class=\"message\">ToFromSameEndpoints</div>", b.Html);
+			Assert.Equal("IV-ND5", m_Site.Rows("SELECT UnitID2Asset_ID FROM StormMain WHERE UnitIDAsset_ID = 'IV-ND4'")[0]["UnitID2Asset_ID"]);
+		}
+	}
+}
