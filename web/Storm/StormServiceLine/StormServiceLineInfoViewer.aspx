@@ -10,7 +10,7 @@
   <p><w:EditBox ID="EBUnitID" runat="server" Label="ID" Bind="StormServiceLine.ID" Required="true" /></p>
   <p><w:EditBox ID="EBAssetDescription" runat="server" Label="Description" Bind="StormServiceLine.UnitDesc" /></p>
   <p><p:AddressControl ID="uccAddress" runat="server" Label="Address" Bind="StormServiceLine.Address.Line" /></p>
-  <p:AddressControl ID="acTapAddress" runat="server" Visible="false" />
+  <p><p:AddressControl ID="acTapAddress" runat="server" Label="Tap address" Bind="StormServiceLine.TapAddress.Line" /></p>
 </w:GroupBox>
 </w:UCCBindOverride>
 <w:TabPane ID="TPViewer" runat="server">

@@ -8,7 +8,7 @@
 <w:GroupBox ID="GroupBox1" runat="server" Text="Storm valve">
   <p><w:EditBox ID="EBUnitID" runat="server" Label="ID" Bind="StormValve.ID" /></p>
   <p><w:EditBox ID="EBAssetDescription" runat="server" Label="Description" Bind="StormValve.UnitDesc" /></p>
-  <p:AddressControl ID="uccAddress" runat="server" Visible="false" />
+  <p><p:AddressControl ID="uccAddress" runat="server" Label="Address" Bind="StormValve.Address.Line" /></p>
 </w:GroupBox>
 <w:TabPane ID="TPViewer" runat="server">
   <w:TabPage ID="swpLocation" runat="server" Text="Location" Method="Rule_swpLocation" />
