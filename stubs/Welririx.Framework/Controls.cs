@@ -335,6 +335,12 @@ namespace Welririx.UI.Web.Controls
 	/// <summary>Tabs: a strip of buttons and the current tab's content.</summary>
 	public class TabPane : WContainer
 	{
+		/// <summary>A tab pane holds its tabs only: the text between them in the markup is dropped.</summary>
+		protected override void AddParsedSubObject(object obj)
+		{
+			if (obj is TabPage) base.AddParsedSubObject(obj);
+		}
+
 		internal string CurrentTab
 		{
 			get
@@ -487,10 +493,12 @@ namespace Welririx.UI.Web.Controls
 			}
 		}
 
+		/// <summary>Empties the grid; the deletions of the rows it held are done with too.</summary>
 		public void ClearData()
 		{
 			m_Rows.Clear();
 			SelectedKey = null;
+			DeletedKeys.Clear();
 		}
 
 		/// <summary>Forgets the deletions once they are applied.</summary>
@@ -523,11 +531,9 @@ namespace Welririx.UI.Web.Controls
 			get
 			{
 				var l_State = Get<GridState>("State", null);
-				if (l_State == null)
-				{
-					l_State = new GridState { KeyColumn = m_KeyColumn, Bind = Bind, Moniker = Moniker };
-					Set("State", l_State);
-				}
+				if (l_State == null) l_State = new GridState { KeyColumn = m_KeyColumn, Bind = Bind, Moniker = Moniker };
+				// A state the markup's settings made before the grid was on the page is kept in the applet's memory from then on.
+				Set("State", l_State);
 				// The markup may set a grid setting before Bind, Moniker or KeyColumn: take them when the state lacks them.
 				if (l_State.Bind == null) l_State.Bind = Bind;
 				if (l_State.Moniker == null) l_State.Moniker = Moniker;
@@ -684,11 +690,31 @@ namespace Welririx.Property
 		int AddressKey { get; set; }
 	}
 
-	/// <summary>An address: its key and the address as the AddressControl shows it, one line.</summary>
+	/// <summary>
+	/// An address: its key and the address as the AddressControl shows it, one line. Typing the line of a
+	/// stored address picks that address (its key); any other line has key 0.
+	/// </summary>
 	public class Address : Welririx.Core.Business.BusinessComponent, IAddress
 	{
+		private string m_Line;
+
 		[Welririx.Core.Business.ComponentKey]
 		public int AddressKey { get; set; }
-		public string Line { get; set; }
+
+		public string Line
+		{
+			get { return m_Line; }
+			set
+			{
+				if (value == m_Line) return;
+				m_Line = value;
+				AddressKey = 0;
+				if (string.IsNullOrEmpty(value)) return;
+				var l_Where = new Welririx.Core.Data.DBOperativeCollection();
+				l_Where.Add(new Welririx.Core.Data.IDOperativeByCommonID(null, "Address.Line", value));
+				DataTable l_Rows = Search(typeof(Address), l_Where, "\"AddressKey\"");
+				if (l_Rows.Rows.Count > 0) AddressKey = Welririx.Core.Converter.CastToInt(l_Rows.Rows[0]["AddressKey"]);
+			}
+		}
 	}
 }
