@@ -90,11 +90,11 @@ namespace Storm.Tests
 		public void AssetsWithoutAViewerAreListedButNotOpened()
 		{
 			var b = new Browser(m_Site);
-			b.Start("StormPumpApplet");
-			b.Click("btnFinish", "EBUnitID", "LKP-1");
-			b.Start("LookupStormPump");
-			b.Click("btnSearch", "EBPumpID", "LKP-");
-			Assert.Contains("<td>LKP-1</td>", b.Html);
+			b.Start("StormComponentApplet");
+			b.Click("btnFinish", "EBUnitID", "LKC-1");
+			b.Start("LookupStormComponent");
+			b.Click("btnSearch", "EBComponentID", "LKC-");
+			Assert.Contains("<td>LKC-1</td>", b.Html);
 			Assert.DoesNotContain("|open|", b.Html);
 		}
 
