@@ -213,6 +213,7 @@ namespace Welririx.Core.Business
 			if (t.IsInstanceOfType(value)) return value;
 			string l_S = Convert.ToString(value, CultureInfo.InvariantCulture);
 			if (t == typeof(string)) return l_S;
+			if (l_S.Trim() == "") return Activator.CreateInstance(t);
 			if (t == typeof(bool)) return l_S == "1" || l_S.Equals("true", StringComparison.OrdinalIgnoreCase) || l_S.Equals("on", StringComparison.OrdinalIgnoreCase);
 			if (t.IsEnum)
 			{
@@ -221,15 +222,13 @@ namespace Welririx.Core.Business
 			}
 			if (t == typeof(DateTime))
 			{
-				DateTime l_D;
-				return DateTime.TryParse(l_S, CultureInfo.InvariantCulture, DateTimeStyles.None, out l_D) ? l_D : DateTime.MinValue;
+				return DateTime.Parse(l_S, CultureInfo.InvariantCulture);
 			}
 			if (t == typeof(System.Drawing.Color))
 			{
 				int l_Argb;
 				return int.TryParse(l_S, out l_Argb) ? System.Drawing.Color.FromArgb(l_Argb) : System.Drawing.ColorTranslator.FromHtml(l_S);
 			}
-			if (l_S.Trim() == "") return Activator.CreateInstance(t);
 			return Convert.ChangeType(l_S, t, CultureInfo.InvariantCulture);
 		}
 

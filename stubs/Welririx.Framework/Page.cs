@@ -18,6 +18,8 @@ namespace Welririx.UI.Web.Controls
 	public class Page : System.Web.UI.Page
 	{
 		private bool m_Redirected;
+		/// <summary>Controls whose posted text the bound property could not take; they keep the text.</summary>
+		private readonly HashSet<IValueControl> m_Unbound = new HashSet<IValueControl>();
 
 		public string HeaderTitle { get; set; }
 		/// <summary>The file name of the applet's current view.</summary>
@@ -61,13 +63,22 @@ namespace Welririx.UI.Web.Controls
 			Result r = Result.Success;
 			if (Request.HttpMethod == "POST")
 			{
+				Applet.m_ValidationMessages.Clear();
 				foreach (IValueControl l_Ctl in ValueControls().ToList())
 				{
-					if (l_Ctl.LoadPosted(Request.Form) && !string.IsNullOrEmpty(l_Ctl.Bind)) Binder.Set(Applet, l_Ctl.Bind, l_Ctl.Value);
+					if (!l_Ctl.LoadPosted(Request.Form) || string.IsNullOrEmpty(l_Ctl.Bind)) continue;
+					try
+					{
+						Binder.Set(Applet, l_Ctl.Bind, l_Ctl.Value);
+					}
+					catch (Exception ex) when (ex is FormatException || ex is OverflowException || ex is ArgumentException || ex is InvalidCastException)
+					{
+						m_Unbound.Add(l_Ctl);
+						Applet.SetValidationMessage(((Control)l_Ctl).ID, "Not a valid value.");
+					}
 				}
 				Snapshot();
-				Applet.m_ValidationMessages.Clear();
-				r += RunPostedRule();
+				if (m_Unbound.Count == 0) r += RunPostedRule();
 			}
 			else if (Applet.ViewUrl != null && Applet.m_InitialLoaded.Add(Applet.ViewUrl))
 			{
@@ -160,7 +171,7 @@ namespace Welririx.UI.Web.Controls
 			}
 			foreach (IValueControl l_Ctl in ValueControls().ToList())
 			{
-				if (!string.IsNullOrEmpty(l_Ctl.Bind) && !(l_Ctl is Grid)) l_Ctl.Value = Binder.Get(Applet, l_Ctl.Bind);
+				if (!string.IsNullOrEmpty(l_Ctl.Bind) && !(l_Ctl is Grid) && !m_Unbound.Contains(l_Ctl)) l_Ctl.Value = Binder.Get(Applet, l_Ctl.Bind);
 			}
 			ApplyCommands();
 			Snapshot();

@@ -12,7 +12,7 @@
      <w:EditBox ID="ebExpireDate" runat="server" Label="Expire date" Bind="StormMeterType.ExpireDate" /></p>
 </w:GroupArea>
 <w:GroupArea ID="gaGeneralRegister" runat="server" Text="Registers">
-  <p><w:DropDownBox ID="ddConfiguration" runat="server" Label="Configuration" Bind="StormMeterType.Configuration" Options="Forward,Bidirectional,HighLow" />
+  <p><w:DropDownBox ID="ddConfiguration" runat="server" Label="Configuration" Bind="StormMeterType.Configuration" Options="Forward,Bidirectional,HighLow" Required="true" />
      <w:Button ID="button3" runat="server" Text="Change configuration" Rule="OnConfigurationSelectionChange" />
      <w:DropDownBox ID="ddUnitOfMeasure" runat="server" Label="Unit of measure" Bind="StormMeterType.UnitOfMeasure" /></p>
   <w:UserControlContainer ID="uccRegister" runat="server" />
