@@ -13,26 +13,14 @@ namespace Welririx.AssetManagement
 	/// linked to the asset through m_MON_ASSETLINK and to the inspection type through m_MON_INSPTYPECOMP.
 	/// A code typed in narrows the list; Open on a row returns the component type's code (its key).
 	/// </summary>
-	public class AssetCompTypeSearchApplet : Welririx.Search.SearchApplet
+	public class AssetCompTypeSearchApplet : AssetCodeSearchApplet
 	{
 		/// <summary>Keys of the inspection type and of the asset whose component types are listed.</summary>
 		private int m_InspType;
 		private int m_Asset;
 
-		/// <summary>Bind name of the searched component in the result grid.</summary>
-		protected virtual string m_BIND
-		{
-			get { return string.Empty; }
-		}
-
 		/// <summary>Field path of the component type code.</summary>
 		protected virtual string m_COMPTYPE
-		{
-			get { return string.Empty; }
-		}
-
-		/// <summary>Moniker of the searched component.</summary>
-		protected virtual string m_MONIKER
 		{
 			get { return string.Empty; }
 		}
@@ -59,17 +47,6 @@ namespace Welririx.AssetManagement
 			return r;
 		}
 
-		protected override Result InitialLoad()
-		{
-			Grid l_Grid = FindControl<Grid>("sGrid");
-			if (l_Grid != null)
-			{
-				l_Grid.State.Moniker = m_MONIKER;
-				l_Grid.OnDoubleClickRuleId = "SelectRecord";
-			}
-			return base.InitialLoad();
-		}
-
 		/// <summary>
 		/// Lists the component types linked to the inspection type or to the asset whose code begins with the code typed in
 		/// (none when nothing is linked).
@@ -82,9 +59,7 @@ namespace Welririx.AssetManagement
 			if (l_Codes.Count == 0) l_Codes.Add(new IDOperativeByCommonID("AssetManagement.Storm", m_BIND + ".Code", "null"));
 			var l_Ops = new DBOperativeCollection();
 			l_Ops.Add(new IDOpNestCollection(l_Codes, Concatinator.OR_With_Next, Concatinator.AND_With_Next));
-			string l_Code = Converter.CastToString(GetControlValue("ebCode")).Trim();
-			if (l_Code.Length > 0) l_Ops.Add(new IDOperativeByCommonID("AssetManagement.Storm", m_BIND + ".Code", ComparisonOperator.BEGINS, l_Code));
-			return PerformSearch(l_Ops, false);
+			return SearchByCode(l_Ops, "Code");
 		}
 
 		/// <summary>Adds "code equals" for each component type code (m_COMPTYPE) of the link moniker's rows whose field has the value.</summary>

@@ -11,20 +11,8 @@ namespace Welririx.AssetManagement
 	/// Base of the detail page select: searches the components of m_MONIKER, bound in the grid as m_BIND;
 	/// Open on a row returns its code.
 	/// </summary>
-	public class AssetServiceDetailPageSelectApplet : Welririx.Search.SearchApplet
+	public class AssetServiceDetailPageSelectApplet : AssetCodeSearchApplet
 	{
-		/// <summary>Bind name of the searched component in the result grid.</summary>
-		protected virtual string m_BIND
-		{
-			get { return string.Empty; }
-		}
-
-		/// <summary>Moniker of the searched component.</summary>
-		protected virtual string m_MONIKER
-		{
-			get { return string.Empty; }
-		}
-
 		/// <summary>Opens the search, which lists every page at once.</summary>
 		public override Result InitView()
 		{
@@ -33,24 +21,10 @@ namespace Welririx.AssetManagement
 			return r;
 		}
 
-		protected override Result InitialLoad()
-		{
-			Grid l_Grid = FindControl<Grid>("sGrid");
-			if (l_Grid != null)
-			{
-				l_Grid.State.Moniker = m_MONIKER;
-				l_Grid.OnDoubleClickRuleId = "SelectRecord";
-			}
-			return base.InitialLoad();
-		}
-
 		/// <summary>Lists the pages whose code begins with the code typed in (all when none is).</summary>
 		public override Result PerformSearch()
 		{
-			var l_Ops = new DBOperativeCollection();
-			string l_Code = Converter.CastToString(GetControlValue("ebCode")).Trim();
-			if (l_Code.Length > 0) l_Ops.Add(new IDOperativeByCommonID("AssetManagement.Storm", m_BIND + ".Code", ComparisonOperator.BEGINS, l_Code));
-			return PerformSearch(l_Ops, false);
+			return SearchByCode(new DBOperativeCollection(), "Code");
 		}
 	}
 }
