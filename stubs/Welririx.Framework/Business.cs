@@ -259,24 +259,21 @@ namespace Welririx.Core.Business
 				using (var l_Cmd = Command(l_Conn, "SELECT * FROM \"" + TableName + "\" WHERE \"" + column + "\" = @p0 LIMIT 1", new List<object> { Database.ToDb(value) }))
 				using (var l_Rd = l_Cmd.ExecuteReader())
 				{
-					if (!l_Rd.Read()) return Result.NoDataFound;
-					Fill(l_Rd);
+					var l_Table = new DataTable();
+					l_Table.Load(l_Rd);
+					if (l_Table.Rows.Count == 0) return Result.NoDataFound;
+					Fill(l_Table.Rows[0]);
 				}
-				IsLoaded = true;
 				return Result.Success;
 			}
 			finally { if (l_Own) l_Conn.Dispose(); }
 		}
 
-		internal void Fill(IDataRecord row)
+		internal void Fill(DataRow row)
 		{
-			var l_Cols = Columns;
-			for (int i = 0; i < row.FieldCount; i++)
+			foreach (var l_Col in Columns)
 			{
-				foreach (var l_Col in l_Cols)
-				{
-					if (string.Equals(l_Col.Item1, row.GetName(i), StringComparison.OrdinalIgnoreCase)) SetColumn(l_Col, row.GetValue(i));
-				}
+				if (row.Table.Columns.Contains(l_Col.Item1)) SetColumn(l_Col, row[l_Col.Item1]);
 			}
 			IsLoaded = true;
 		}
@@ -441,41 +438,10 @@ namespace Welririx.Core.Business
 			foreach (DataRow l_Row in Search(typeof(T), l_Where, null).Rows)
 			{
 				var l_Comp = new T();
-				l_Comp.Fill(new DataRowRecord(l_Row));
+				l_Comp.Fill(l_Row);
 				l_List.Add(l_Comp);
 			}
 			return l_List;
-		}
-
-		private sealed class DataRowRecord : IDataRecord
-		{
-			private readonly DataRow m_Row;
-			public DataRowRecord(DataRow row) { m_Row = row; }
-			public int FieldCount { get { return m_Row.Table.Columns.Count; } }
-			public string GetName(int i) { return m_Row.Table.Columns[i].ColumnName; }
-			public object GetValue(int i) { return m_Row[i]; }
-			public object this[int i] { get { return m_Row[i]; } }
-			public object this[string name] { get { return m_Row[name]; } }
-			public bool GetBoolean(int i) { throw new NotSupportedException(); }
-			public byte GetByte(int i) { throw new NotSupportedException(); }
-			public long GetBytes(int i, long o, byte[] b, int bo, int l) { throw new NotSupportedException(); }
-			public char GetChar(int i) { throw new NotSupportedException(); }
-			public long GetChars(int i, long o, char[] b, int bo, int l) { throw new NotSupportedException(); }
-			public IDataReader GetData(int i) { throw new NotSupportedException(); }
-			public string GetDataTypeName(int i) { throw new NotSupportedException(); }
-			public DateTime GetDateTime(int i) { throw new NotSupportedException(); }
-			public decimal GetDecimal(int i) { throw new NotSupportedException(); }
-			public double GetDouble(int i) { throw new NotSupportedException(); }
-			public Type GetFieldType(int i) { throw new NotSupportedException(); }
-			public float GetFloat(int i) { throw new NotSupportedException(); }
-			public Guid GetGuid(int i) { throw new NotSupportedException(); }
-			public short GetInt16(int i) { throw new NotSupportedException(); }
-			public int GetInt32(int i) { throw new NotSupportedException(); }
-			public long GetInt64(int i) { throw new NotSupportedException(); }
-			public int GetOrdinal(string name) { return m_Row.Table.Columns.IndexOf(name); }
-			public string GetString(int i) { throw new NotSupportedException(); }
-			public int GetValues(object[] values) { throw new NotSupportedException(); }
-			public bool IsDBNull(int i) { return m_Row.IsNull(i); }
 		}
 	}
 

@@ -422,7 +422,8 @@ namespace Welririx.UI.Web.Controls
 	public class GridState
 	{
 		internal readonly List<GridRow> m_Rows = new List<GridRow>();
-		internal ChildVisualAppletRef Owner;
+		/// <summary>The grid that shows this state in the current request.</summary>
+		internal Grid Grid;
 
 		public string Bind { get; set; }
 		public string KeyColumn { get; set; }
@@ -511,15 +512,9 @@ namespace Welririx.UI.Web.Controls
 		/// <summary>Refills the rows from the collection the grid is bound to.</summary>
 		public Result Refresh(bool b)
 		{
-			if (Owner != null && Owner.Grid != null) Owner.Grid.FillFromBind();
+			if (Grid != null) Grid.FillFromBind();
 			return Result.Success;
 		}
-	}
-
-	/// <summary>Lets a grid state find its grid in the current request.</summary>
-	internal class ChildVisualAppletRef
-	{
-		[NonSerialized] internal Grid Grid;
 	}
 
 	/// <summary>A table of rows with Open, Change, Delete and Add buttons that run the grid's rules.</summary>
@@ -538,8 +533,7 @@ namespace Welririx.UI.Web.Controls
 				if (l_State.Bind == null) l_State.Bind = Bind;
 				if (l_State.Moniker == null) l_State.Moniker = Moniker;
 				if (l_State.KeyColumn == null) l_State.KeyColumn = m_KeyColumn;
-				if (l_State.Owner == null) l_State.Owner = new ChildVisualAppletRef();
-				l_State.Owner.Grid = this;
+				l_State.Grid = this;
 				return l_State;
 			}
 		}
