@@ -127,13 +127,11 @@ namespace Welririx.UI.Web
 
 		public T FindControl<T>(string id) where T : System.Web.UI.Control { return FindControl(id) as T; }
 
-		/// <summary>The UniqueID under which the current view shows the control, or null when it has none.</summary>
+		/// <summary>The UniqueID under which the current view shows the control, or null when it does not show it now (e.g. on another tab).</summary>
 		public string GetDecoratedName(string name)
 		{
 			System.Web.UI.Control l_Ctl = FindControl(name);
-			if (l_Ctl != null) return l_Ctl.UniqueID;
-			string l_Unique;
-			return m_ControlIds.TryGetValue(name, out l_Unique) ? l_Unique : null;
+			return l_Ctl != null && Welririx.UI.Web.Controls.Page.IsShown(l_Ctl) ? l_Ctl.UniqueID : null;
 		}
 
 		/// <summary>The value of a control by ID or decorated name: text, bool, selected value, or a grid's GridState.</summary>
@@ -215,7 +213,8 @@ namespace Welririx.UI.Web
 		public bool ValidatePageControls()
 		{
 			if (Page == null) return true;
-			bool l_Valid = true;
+			// A typed value its bound property could not take has its message already.
+			bool l_Valid = !Page.HasUnbound;
 			foreach (IValueControl l_Ctl in Page.ValueControls())
 			{
 				var l_Web = (System.Web.UI.WebControls.WebControl)l_Ctl;
@@ -293,6 +292,7 @@ namespace Welririx.UI.Web
 		/// <summary>Opens a view on top of the applet's current one.</summary>
 		public Result OpenModalWindow(string url, int width, int height, string title)
 		{
+			m_InitialLoaded.Remove(url);
 			m_Views.Add(url);
 			if (title != null) m_Titles[url] = title;
 			NavigateTo = "*";

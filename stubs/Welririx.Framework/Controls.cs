@@ -269,7 +269,9 @@ namespace Welririx.UI.Web.Controls
 		{
 			w.Write("<span class=\"field\">");
 			RenderCaption(w);
-			w.Write("<input type=\"text\" name=\"" + Enc(UniqueID + "$from") + "\" value=\"" + Enc(From) + "\" /> to <input type=\"text\" name=\"" + Enc(UniqueID + "$to") + "\" value=\"" + Enc(To) + "\" /></span> ");
+			w.Write("<input type=\"text\" name=\"" + Enc(UniqueID + "$from") + "\" value=\"" + Enc(From) + "\" /> to <input type=\"text\" name=\"" + Enc(UniqueID + "$to") + "\" value=\"" + Enc(To) + "\" />");
+			RenderValidation(w);
+			w.Write("</span> ");
 		}
 	}
 

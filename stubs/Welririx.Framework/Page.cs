@@ -21,6 +21,9 @@ namespace Welririx.UI.Web.Controls
 		/// <summary>Controls whose posted text the bound property could not take; they keep the text.</summary>
 		private readonly HashSet<IValueControl> m_Unbound = new HashSet<IValueControl>();
 
+		/// <summary>True while a posted value could not be taken by its bound property.</summary>
+		internal bool HasUnbound { get { return m_Unbound.Count > 0; } }
+
 		public string HeaderTitle { get; set; }
 		/// <summary>The file name of the applet's current view.</summary>
 		public string ViewPage { get; set; }
@@ -78,7 +81,8 @@ namespace Welririx.UI.Web.Controls
 					}
 				}
 				Snapshot();
-				if (m_Unbound.Count == 0) r += RunPostedRule();
+				// The rule runs even beside a value that could not be taken: one that saves refuses it (ValidatePageControls).
+				r += RunPostedRule();
 			}
 			else if (Applet.ViewUrl != null && Applet.m_InitialLoaded.Add(Applet.ViewUrl))
 			{
@@ -142,7 +146,9 @@ namespace Welririx.UI.Web.Controls
 					case "delete":
 						l_State.m_Rows.RemoveAll(row => row.Key == l_Key);
 						l_State.DeletedKeys.Add(l_Key);
-						return string.IsNullOrEmpty(l_State.OnRowDeleteRuleId) ? Result.Success : AppletHost.RunRule(Applet, l_State.OnRowDeleteRuleId, new object[] { l_Key });
+						if (!string.IsNullOrEmpty(l_State.OnRowDeleteRuleId)) return AppletHost.RunRule(Applet, l_State.OnRowDeleteRuleId, new object[] { l_Key });
+						var l_Search = Applet as Welririx.Search.SearchApplet;
+						return l_Search == null ? Result.Success : l_Search.DeleteRecord(l_State, l_Key);
 				}
 				return Result.Success;
 			}
@@ -300,6 +306,19 @@ namespace Welririx.UI.Web.Controls
 		{
 			if (string.IsNullOrEmpty(id)) return null;
 			return Descendants(this).FirstOrDefault(c => c.ID != null && (c.UniqueID == id || c.ClientID == id || id.EndsWith("_" + c.ID) && c.ClientID.EndsWith(id.Substring(id.LastIndexOf('_', id.Length - c.ID.Length - 1) + 1))));
+		}
+
+		/// <summary>True when the control shows in the view now: visible, and on no tab but its pane's current one.</summary>
+		internal static bool IsShown(Control ctl)
+		{
+			if (!ctl.Visible) return false;
+			for (Control l_C = ctl; l_C != null; l_C = l_C.Parent)
+			{
+				var l_Tab = l_C as TabPage;
+				var l_Pane = l_Tab == null ? null : l_Tab.Parent as TabPane;
+				if (l_Pane != null && l_Pane.CurrentTab != l_Tab.ID) return false;
+			}
+			return true;
 		}
 
 		internal IValueControl FindValueControl(string name)

@@ -33,9 +33,11 @@ namespace Welririx.Search
 			if (l_Grid == null || string.IsNullOrEmpty(l_Grid.Moniker)) return new Result(30170, ResultSeverity.Error, "The search view has no result grid");
 			Type l_Type = TypeFinder.Find(l_Grid.Moniker);
 			if (l_Type == null) return new Result(30171, ResultSeverity.Error, "No component class " + l_Grid.Moniker);
+			DBOperativeCollection l_Criteria = p_IsSubstitute ? new DBOperativeCollection() : CriteriaOperatives();
+			if (l_Criteria == null) return Result.Success;
 			var l_Ops = new DBOperativeCollection();
 			if (m_InitialOps != null && !p_IsSubstitute) foreach (IDOperative l_Op in m_InitialOps) l_Ops.Add(l_Op);
-			if (!p_IsSubstitute) foreach (IDOperative l_Op in CriteriaOperatives()) l_Ops.Add(l_Op);
+			foreach (IDOperative l_Op in l_Criteria) l_Ops.Add(l_Op);
 			if (p_WhereClauses != null) foreach (IDOperative l_Op in p_WhereClauses) l_Ops.Add(l_Op);
 			var l_Table = BusinessComponent.Search(l_Type, l_Ops, null);
 			if (string.IsNullOrEmpty(l_Grid.KeyColumn) || l_Grid.KeyColumn == "PrimaryColumn") l_Grid.KeyColumn = BusinessComponent.KeyName(l_Type);
@@ -70,11 +72,15 @@ namespace Welririx.Search
 
 		private const string m_SEARCHEDIT = "SearchEdit_";
 
-		/// <summary>Conditions from the view's criteria controls that carry a SearchField.</summary>
+		/// <summary>
+		/// Conditions from the view's criteria controls that carry a SearchField; a range's ends are dates, read as
+		/// date boxes read them. Null, with a validation message, when an end is no date.
+		/// </summary>
 		protected DBOperativeCollection CriteriaOperatives()
 		{
 			var l_Ops = new DBOperativeCollection();
 			if (Page == null) return l_Ops;
+			bool l_Valid = true;
 			foreach (var l_Ctl in Page.All<WControl>())
 			{
 				string l_Field = l_Ctl.Attributes["SearchField"];
@@ -83,8 +89,17 @@ namespace Welririx.Search
 				var l_Range = l_Ctl as SearchRange;
 				if (l_Range != null)
 				{
-					if (l_Range.From.Trim().Length > 0) l_Ops.Add(new IDOperativeByCommonID(null, l_Field, ComparisonOperator.G_E, l_Range.From.Trim()));
-					if (l_Range.To.Trim().Length > 0) l_Ops.Add(new IDOperativeByCommonID(null, l_Field, ComparisonOperator.L_E, l_Range.To.Trim() + (l_Range.To.Trim().Length == 10 ? " 23:59:59" : "")));
+					DateTime? l_From, l_To;
+					if (!ReadDate(l_Range.From, out l_From) || !ReadDate(l_Range.To, out l_To))
+					{
+						SetValidationMessage(l_Ctl.ID, "Not a valid value.");
+						l_Valid = false;
+						continue;
+					}
+					// A To date without a time takes in the whole day.
+					if (l_To.HasValue && l_To.Value.TimeOfDay == TimeSpan.Zero) l_To = l_To.Value.AddDays(1).AddSeconds(-1);
+					if (l_From.HasValue) l_Ops.Add(new IDOperativeByCommonID(null, l_Field, ComparisonOperator.G_E, l_From.Value));
+					if (l_To.HasValue) l_Ops.Add(new IDOperativeByCommonID(null, l_Field, ComparisonOperator.L_E, l_To.Value));
 					continue;
 				}
 				string l_Text = l_Value.Value.CastToString().Trim();
@@ -92,7 +107,44 @@ namespace Welririx.Search
 				ComparisonOperator l_Op = l_Ctl is DropDownBox ? ComparisonOperator.Equals : ComparisonOperator.BEGINS;
 				l_Ops.Add(new IDOperativeByCommonID(null, l_Field, l_Op, l_Text));
 			}
-			return l_Ops;
+			return l_Valid ? l_Ops : null;
+		}
+
+		/// <summary>Reads a typed date (empty is none); false when the text is no date.</summary>
+		private static bool ReadDate(string p_Text, out DateTime? p_Date)
+		{
+			p_Date = null;
+			if (string.IsNullOrWhiteSpace(p_Text)) return true;
+			try
+			{
+				p_Date = (DateTime)BusinessComponent.FromDb(p_Text.Trim(), typeof(DateTime));
+				return true;
+			}
+			catch (FormatException)
+			{
+				return false;
+			}
+		}
+
+		/// <summary>Deletes the component of a row of the result grid (under the grid's delete access id), then searches again.</summary>
+		internal Result DeleteRecord(GridState p_Grid, string p_Key)
+		{
+			if (p_Grid != ResultGrid()) return Result.Success;
+			Result r = Result.Success;
+			if (p_Grid.DeleteAccessID != 0 && !CurrentUser.HasAccess(p_Grid.DeleteAccessID))
+			{
+				r += new Result(30172, ResultSeverity.Error, "No right to delete");
+			}
+			else
+			{
+				var l_Comp = (BusinessComponent)NewComponent(p_Grid.Moniker);
+				System.Reflection.PropertyInfo l_Key = l_Comp.GetType().GetProperty(BusinessComponent.KeyName(l_Comp.GetType()));
+				l_Key.SetValue(l_Comp, BusinessComponent.FromDb(p_Key, l_Key.PropertyType), null);
+				r += l_Comp.Delete();
+			}
+			// The list shows what is stored now: a row that was not deleted comes back.
+			r += PerformSearch();
+			return r;
 		}
 
 		public Result InitView(bool isModal, bool b) { return InitView(isModal, b, "~/Search/" + GetType().Name + ".ascx"); }

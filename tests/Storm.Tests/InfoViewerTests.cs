@@ -106,6 +106,44 @@ namespace Storm.Tests
 		}
 
 		[Fact]
+		public void TheLocationPopupShowsTheAreaEnteredEachTimeItOpens()
+		{
+			var b = new Browser(m_Site);
+			Create(b, "StormMeterApplet", "EBUnitID", "IV-MT2");
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS Address (AddressKey INTEGER, Line TEXT); INSERT INTO Address (AddressKey, Line) VALUES (901, '9 Popup Lane')");
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS AssetLocation (AssetLocationKey INTEGER, Address_AddressKey INTEGER, AssetType_AssetType INTEGER, Area TEXT); INSERT INTO AssetLocation (AssetLocationKey, Address_AddressKey, AssetType_AssetType, Area) VALUES (902, 901, 88, 'NORTH')");
+			b.Click("btnOpenViewer");
+			b.Tab("TPViewer", "swpLocation");
+			b.Click("btnSave", "uccAddress", "9 Popup Lane", "EBArea", "EAST");
+			Assert.Contains("/AssetLocationInfoPopup2.aspx", b.Url);
+			Assert.Equal("EAST", b.ValueOf("EBEquipArea"));
+			b.Click("btnCancel");
+			b.Click("btnSave", "EBArea", "WEST");
+			Assert.Equal("WEST", b.ValueOf("EBEquipArea"));
+		}
+
+		[Fact]
+		public void AfterNextTheInletsTabListsTheNextMainsInlets()
+		{
+			var b = new Browser(m_Site);
+			Create(b, "StormNodeApplet", "EBUnitID", "IV-ND6");
+			Create(b, "StormNodeApplet", "EBUnitID", "IV-ND7");
+			Create(b, "StormMainApplet", "ACMainFrom", "IV-ND6", "ACMainTo", "IV-ND7");
+			Create(b, "StormMainApplet", "ACMainFrom", "IV-ND7", "ACMainTo", "IV-ND6");
+			Create(b, "StormInletApplet", "EBUnitID", "IV-IN4");
+			Create(b, "StormInletApplet", "EBUnitID", "IV-IN5");
+			var l_Mains = m_Site.Rows("SELECT AssetKey FROM StormMain WHERE UnitIDAsset_ID IN ('IV-ND6', 'IV-ND7') ORDER BY AssetKey");
+			m_Site.Rows("UPDATE StormInlet SET MainLine_AssetKey = " + l_Mains[0]["AssetKey"] + " WHERE ID = 'IV-IN4'; UPDATE StormInlet SET MainLine_AssetKey = " + l_Mains[1]["AssetKey"] + " WHERE ID = 'IV-IN5'");
+			b.Start("StormMainInfoViewerApplet", l_Mains[0]["AssetKey"]);
+			b.Tab("TPViewer", "swpServiceConnections");
+			b.Tab("TPViewer", "swpStormInlets");
+			Assert.Contains("<td>IV-IN4</td>", b.Html);
+			b.Click("btnNext");
+			Assert.Contains("<td>IV-IN5</td>", b.Html);
+			Assert.DoesNotContain("<td>IV-IN4</td>", b.Html);
+		}
+
+		[Fact]
 		public void AnotherInletsIDIsNotSaved()
 		{
 			var b = new Browser(m_Site);

@@ -87,6 +87,22 @@ namespace Storm.Tests
 		}
 
 		[Fact]
+		public void AnInstalledRangeIsReadAsDates()
+		{
+			var b = new Browser(m_Site);
+			Add(b, "StormBackflowApplet", "EBUnitID", "LKD-1");
+			Add(b, "StormBackflowApplet", "EBUnitID", "LKD-2");
+			Execute("UPDATE StormBackflowPreventer SET InstalledDate = '2019-01-05 00:00:00' WHERE ID = 'LKD-1'");
+			Execute("UPDATE StormBackflowPreventer SET InstalledDate = '2019-06-15 00:00:00' WHERE ID = 'LKD-2'");
+			b.Start("LookupStormBackflow");
+			b.Click("btnSearch", "EBBackflowID", "LKD-", "SearchRange1$from", "01/07/2019", "SearchRange1$to", "12/31/2019");
+			Assert.DoesNotContain("<td>LKD-1</td>", b.Html);
+			Assert.Contains("<td>LKD-2</td>", b.Html);
+			b.Click("btnSearch", "SearchRange1$from", "abc");
+			Assert.Contains("<span class=\"validation\">Not a valid value.</span>", b.Html);
+		}
+
+		[Fact]
 		public void AssetsWithoutAViewerAreListedButNotOpened()
 		{
 			var b = new Browser(m_Site);

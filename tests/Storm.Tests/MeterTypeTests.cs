@@ -67,6 +67,32 @@ namespace Storm.Tests
 		}
 
 		[Fact]
+		public void AValueOfTheWrongKindIsNotSavedAndCancelLeaves()
+		{
+			var b = new Browser(m_Site);
+			b.Start("StormMeterTypeApplet");
+			b.Click("button1", "ebCode", "BAD1", "ebNumberOfDials", "six");
+			Assert.Contains("<span class=\"validation\">Not a valid value.</span>", b.Html);
+			b.Click("button2");
+			Assert.EndsWith("/Default.aspx", b.Url);
+			Assert.Empty(m_Site.Rows("SELECT * FROM StormMeterType WHERE Code = 'BAD1'"));
+		}
+
+		[Fact]
+		public void DeleteInTheSearchDeletesTheType()
+		{
+			var b = new Browser(m_Site);
+			b.Start("StormMeterTypeApplet");
+			b.Click("button1", "ebCode", "DEL1");
+			b.Start("MeterTypePopupApplet");
+			b.Click("btnSearch", "ebMeterCode", "DEL");
+			b.GridEvent("sGrid", "delete", "DEL1");
+			Assert.Empty(m_Site.Rows("SELECT * FROM StormMeterType WHERE Code = 'DEL1'"));
+			b.Click("btnSearch", "ebMeterCode", "DEL");
+			Assert.DoesNotContain("<td>DEL1</td>", b.Html);
+		}
+
+		[Fact]
 		public void EffectiveOnlyHidesFutureAndExpiredTypes()
 		{
 			var b = new Browser(m_Site);
