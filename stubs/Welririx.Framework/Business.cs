@@ -229,6 +229,7 @@ namespace Welririx.Core.Business
 				int l_Argb;
 				return int.TryParse(l_S, out l_Argb) ? System.Drawing.Color.FromArgb(l_Argb) : System.Drawing.ColorTranslator.FromHtml(l_S);
 			}
+			if (t == typeof(double)) return double.Parse(l_S, NumberStyles.Float, CultureInfo.InvariantCulture);
 			return Convert.ChangeType(l_S, t, CultureInfo.InvariantCulture);
 		}
 
