@@ -5,14 +5,14 @@ using Welririx.Core.Business;
 namespace Welririx.AssetManagement.Storm
 {
 	/// <summary>Storm meter component asset; active while it has no expire date or one after today.</summary>
-	public class StormMeterComponent : BusinessComponent, IStormMeterComponent
+	public class StormMeterComponent : Asset, IStormMeterComponent
 	{
-		[ComponentKey]
-		public int AssetKey { get; set; }
-		public string ID { get; set; }
-		public string UnitDesc { get; set; }
+		public StormMeterComponent()
+		{
+			SetAssetType(Welririx.AssetManagement.AssetType.StormMeterComponent, "STMC");
+		}
+
 		/// <summary>Key of the meter the component is installed on.</summary>
 		public int StormMeter { get; set; }
-		public DateTime? ExpireDate { get; set; }
 	}
 }

@@ -99,6 +99,26 @@ namespace Storm.Tests
 		}
 
 		[Fact]
+		public void MeterComponentsKeepTheirLocationAndAreFoundByArea()
+		{
+			var b = new Browser(m_Site);
+			b.Start("StormComponentApplet");
+			b.Click("btnFinish", "EBUnitID", "CAR-1", "EBArea", "Creek");
+			b.Start("StormComponentApplet");
+			b.Click("btnFinish", "EBUnitID", "CAR-2", "EBArea", "Ridge");
+			Assert.Equal("STMC", m_Site.Rows("SELECT * FROM Asset WHERE ID = 'CAR-1'")[0]["AssetType_ComponentTypeCode"]);
+
+			b.Start("LookupStormComponent");
+			b.Click("btnSearch", "EBArea", "Creek");
+			Assert.Contains("<td>CAR-1</td>", b.Html);
+			Assert.DoesNotContain("<td>CAR-2</td>", b.Html);
+			b.Start("StormComponentPopupApplet");
+			b.Click("btnSearch", "EBArea", "Ridge");
+			Assert.DoesNotContain("<td>CAR-1</td>", b.Html);
+			Assert.Contains("<td>CAR-2</td>", b.Html);
+		}
+
+		[Fact]
 		public void PickAMeterTypeThenFindTheMetersOfIt()
 		{
 			var b = new Browser(m_Site);

@@ -89,10 +89,13 @@ namespace Storm.Tests
 		public void PickAMeterComponentByIdAndStatus()
 		{
 			var b = new Browser(m_Site);
-			b.Start("StormComponentPopupApplet");
-			b.Click("btnSearch");
-			Exec("INSERT INTO StormMeterComponent (AssetKey, ID, UnitDesc, ExpireDate) VALUES (901, 'CPK-1', 'Strainer', NULL), (902, 'CPK-2', 'Old head', '2001-01-01 00:00:00')");
+			b.Start("StormComponentApplet");
+			b.Click("btnFinish", "EBUnitID", "CPK-1", "EBAssetDescription", "Strainer");
+			b.Start("StormComponentApplet");
+			b.Click("btnFinish", "EBUnitID", "CPK-2", "EBAssetDescription", "Old head");
+			Exec("UPDATE StormMeterComponent SET ExpireDate = '2001-01-01 00:00:00' WHERE ID = 'CPK-2'");
 
+			b.Start("StormComponentPopupApplet");
 			b.Click("btnSearch", "EBAssetID", "CPK");
 			Assert.Contains("Strainer", b.Html);
 			Assert.DoesNotContain("Old head", b.Html);
@@ -102,11 +105,11 @@ namespace Storm.Tests
 
 			b.Start("StormComponentPopupApplet", "cpk-1");
 			Assert.Equal("cpk-1", b.ValueOf("EBAssetID"));
-			b.Click("btnSelect", "gdSearch$sel", "901");
+			b.Click("btnSelect", "gdSearch$sel", m_Site.Rows("SELECT AssetKey FROM StormMeterComponent WHERE ID = 'CPK-1'")[0]["AssetKey"]);
 			Assert.EndsWith("/Default.aspx", b.Url);
 		}
 
-		/// <summary>Runs a statement on the site's database (meter components have no job that adds them).</summary>
+		/// <summary>Runs a statement on the site's database (no screen sets a meter component's expire date).</summary>
 		private void Exec(string sql)
 		{
 			using (var l_Conn = new SqliteConnection("Data Source=" + m_Site.DbPath + ";Version=3;"))

@@ -7,17 +7,17 @@
            <w:EditBox ID="EBComponentType" runat="server" Label="Component type" />
            <w:DropDownBox ID="ddbStatus" runat="server" Label="Status" Options="Active,Expired" /></p>
         <p><w:EditBox ID="ebDescription" runat="server" Label="Description" SearchField="StormMeterComponent.UnitDesc" /></p>
-        <p><w:EditBox ID="EBArea" runat="server" Label="Area" />
-           <w:EditBox ID="EBSubArea" runat="server" Label="Sub-area" />
-           <w:EditBox ID="EBDistrict" runat="server" Label="District" />
-           <w:EditBox ID="EBLocation" runat="server" Label="Location" /></p>
-        <p><w:EditBox ID="EBMapNo" runat="server" Label="Map number" />
-           <w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" /></p>
+        <p><w:EditBox ID="EBArea" runat="server" Label="Area" SearchField="StormMeterComponent.Area.Code" />
+           <w:EditBox ID="EBSubArea" runat="server" Label="Sub-area" SearchField="StormMeterComponent.SubArea.Code" />
+           <w:EditBox ID="EBDistrict" runat="server" Label="District" SearchField="StormMeterComponent.District.Code" />
+           <w:EditBox ID="EBLocation" runat="server" Label="Location" SearchField="StormMeterComponent.Location.Code" /></p>
+        <p><w:EditBox ID="EBMapNo" runat="server" Label="Map number" SearchField="StormMeterComponent.MapNumber" />
+           <w:EditBox ID="EBServiceStatus" runat="server" Label="Service status" SearchField="StormMeterComponent.ServiceStatus" /></p>
         <p><w:EditBox ID="EBMeterID" runat="server" Label="Meter ID" />
            <w:EditBox ID="EBMeterType" runat="server" Label="Meter type" />
            <w:EditBox ID="EBPumpID" runat="server" Label="Pump ID" />
            <w:EditBox ID="EBPumpType" runat="server" Label="Pump type" /></p>
-        <p><w:Label ID="Label1" runat="server" Text="Date range" /> <w:SearchRange ID="SearchRange1" runat="server" /></p>
+        <p><w:Label ID="Label1" runat="server" Text="Installed" /> <w:SearchRange ID="SearchRange1" runat="server" SearchField="StormMeterComponent.InstalledDate" /></p>
         <p><w:Label ID="lblAddress" runat="server" Text="Address" /> <w:UserControlContainer ID="UserControlContainer2" runat="server" /></p>
       </w:GroupBox>
     </w:TabPage>
