@@ -119,6 +119,27 @@ namespace Storm.Tests
 		}
 
 		[Fact]
+		public void FindRegistersAndStorageBasinsByTheTypeTheirViewerSaved()
+		{
+			var b = new Browser(m_Site);
+			foreach (var l_Asset in new[] { new[] { "StormRegister", "swpAssociated", "EBComponentType" }, new[] { "StormStorageBasin", "swpStructural", "EBStorageBasinType" } })
+			{
+				b.Start(l_Asset[0] + "Applet");
+				b.Click("btnFinish", "EBUnitID", "LKY-1");
+				b.Start(l_Asset[0] + "Applet");
+				b.Click("btnFinish", "EBUnitID", "LKY-2");
+				b.Click("btnOpenViewer");
+				b.Tab("TPViewer", l_Asset[1]);
+				b.Click("btnSave", "EBUnitType", "Dial");
+
+				b.Start("Lookup" + l_Asset[0]);
+				b.Click("btnSearch", l_Asset[2], "Dial");
+				Assert.DoesNotContain("<td>LKY-1</td>", b.Html);
+				Assert.Contains("<td>LKY-2</td>", b.Html);
+			}
+		}
+
+		[Fact]
 		public void PickAMeterTypeThenFindTheMetersOfIt()
 		{
 			var b = new Browser(m_Site);

@@ -4,7 +4,7 @@
     <w:TabPage ID="Criteria" runat="server" Text="Criteria">
       <w:GroupBox ID="GroupBox1" runat="server">
         <p><w:EditBox ID="EBComponentID" runat="server" Label="Register ID" SearchField="StormMeterRegister.ID" />
-           <w:EditBox ID="EBComponentType" runat="server" Label="Register type" />
+           <w:EditBox ID="EBComponentType" runat="server" Label="Register type" SearchField="StormMeterRegister.UnitType" />
            <w:DropDownBox ID="ddbStatus" runat="server" Label="Status" Options="Active,Expired" /></p>
         <p><w:EditBox ID="ebDescription" runat="server" Label="Description" SearchField="StormMeterRegister.UnitDesc" /></p>
         <p><w:EditBox ID="EBArea" runat="server" Label="Area" SearchField="StormMeterRegister.Area.Code" />

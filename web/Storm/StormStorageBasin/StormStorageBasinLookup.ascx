@@ -4,7 +4,7 @@
     <w:TabPage ID="Criteria" runat="server" Text="Criteria">
       <w:GroupBox ID="GroupBox1" runat="server">
         <p><w:EditBox ID="EBStorageBasinID" runat="server" Label="Storage basin ID" SearchField="StormStorageBasin.ID" />
-           <w:EditBox ID="EBStorageBasinType" runat="server" Label="Storage basin type" />
+           <w:EditBox ID="EBStorageBasinType" runat="server" Label="Storage basin type" SearchField="StormStorageBasin.UnitType" />
            <w:DropDownBox ID="ddbStatus" runat="server" Label="Status" Options="Active,Expired" /></p>
         <p><w:EditBox ID="ebDescription" runat="server" Label="Description" SearchField="StormStorageBasin.UnitDesc" /></p>
         <p><w:EditBox ID="EBArea" runat="server" Label="Area" SearchField="StormStorageBasin.Area.Code" />
