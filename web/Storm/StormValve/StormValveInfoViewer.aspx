@@ -6,7 +6,7 @@
 <p><a href="../../Default.aspx">Start page</a></p>
 <form id="form1" runat="server">
 <w:GroupBox ID="GroupBox1" runat="server" Text="Storm valve">
-  <p><w:EditBox ID="EBUnitID" runat="server" Label="ID" Bind="StormValve.ID" /></p>
+  <p><w:EditBox ID="EBUnitID" runat="server" Label="ID" Bind="StormValve.ID" Required="true" /></p>
   <p><w:EditBox ID="EBAssetDescription" runat="server" Label="Description" Bind="StormValve.UnitDesc" /></p>
   <p><p:AddressControl ID="uccAddress" runat="server" Label="Address" Bind="StormValve.Address.Line" /></p>
 </w:GroupBox>
