@@ -6,6 +6,7 @@
 </w:GroupBox>
 <w:NavigationBar ID="nbSearch" runat="server">
   <w:Button ID="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />
+  <w:Button ID="btnClose" runat="server" Text="Close" Rule="DefaultCancelRule" />
 </w:NavigationBar>
 <w:Grid ID="sGrid" runat="server" Moniker="Welririx.AssetManagement.Storm.StormMeterType">
   <w:GridColumn ID="gcCode" runat="server" Bind="StormMeterType.Code" HeaderText="Code" />

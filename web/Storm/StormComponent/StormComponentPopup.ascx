@@ -17,6 +17,7 @@
   <w:NavigationBar ID="NavigationBar1" runat="server">
     <w:Button ID="btnSearch" runat="server" Text="Search" Rule="PerformSearch" />
     <w:Button ID="btnSelect" runat="server" Text="Select" Rule="Rule_SelectInGrid" />
+    <w:Button ID="btnClose" runat="server" Text="Close" Rule="DefaultCancelRule" />
   </w:NavigationBar>
   <w:Grid ID="gdSearch" runat="server" Moniker="Welririx.AssetManagement.Storm.StormMeterComponent">
     <w:GridColumn ID="gridColumn1" runat="server" Bind="StormMeterComponent.ID" HeaderText="ID" />
