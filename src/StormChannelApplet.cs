@@ -219,6 +219,10 @@ namespace Welririx.AssetManagement.Storm
 						IStormChannel v_STM = (IStormChannel)CompList.GetByID(m_ASSET);
 						if (v_STM != null)
 						{
+							// ID and ID2 are copied from the endpoint assets as in the Next step, since
+							// the user can finish from the first page.
+							v_STM.ID = v_STM.UnitIDAsset.ID;
+							v_STM.ID2 = v_STM.UnitID2Asset.ID;
 
 							if (DoesUnitIDExist(v_STM.UnitIDAsset.AssetKey, v_STM.UnitID2Asset.AssetKey, v_STM.UnitIDType.AssetType,
 								v_STM.UnitID2Type.AssetType, v_STM.ParallelLineNumber))

@@ -203,6 +203,10 @@ namespace Welririx.AssetManagement.Storm
 
       if (oStmn != null)
       {
+       // ID and ID2 are copied from the endpoint assets as in the Next step, since the user can
+       // finish from the first page.
+       oStmn.ID = oStmn.UnitIDAsset.ID;
+       oStmn.ID2= oStmn.UnitID2Asset.ID;
        if (oStmn.UnitIDAsset.ID.Equals(oStmn.UnitID2Asset.ID) && oStmn.UnitIDAsset.AssetKey.Equals(oStmn.UnitID2Asset.AssetKey))
        {
           oRes = Result.Success;

@@ -86,5 +86,23 @@ namespace Storm.Tests
 			Assert.Contains(">STIN CA-IN4 To STIN CA-IN5 #2<", b.Html);
 			Assert.Equal(2, m_Site.Rows("SELECT * FROM StormMain WHERE UnitIDAsset_ID = 'CA-IN4' AND UnitID2Asset_ID = 'CA-IN5'").Count);
 		}
+
+		[Fact]
+		public void AChannelAndAMainFinishedFromTheFirstPageTakeTheirEndsIDs()
+		{
+			var b = new Browser(m_Site);
+			AddInlet(b, "CA-IN6");
+			AddInlet(b, "CA-IN7");
+			b.Start("StormChannelApplet");
+			b.Click("btnFinish", "ACChannelFrom", "CA-IN6", "ACChannelTo", "CA-IN7");
+			b.Start("StormMainApplet");
+			b.Click("btnFinish", "ACMainFrom", "CA-IN6", "ACMainTo", "CA-IN7");
+			foreach (string l_Table in new[] { "StormChannel", "StormMain" })
+			{
+				var l_Line = m_Site.Rows("SELECT * FROM " + l_Table + " WHERE UnitIDAsset_ID = 'CA-IN6'")[0];
+				Assert.Equal("CA-IN6 To CA-IN7", l_Line["ID"] + " To " + l_Line["ID2"]);
+				Assert.Equal("CA-IN6", m_Site.Rows("SELECT ID FROM Asset WHERE AssetKey = " + l_Line["AssetKey"])[0]["ID"]);
+			}
+		}
 	}
 }
