@@ -106,6 +106,26 @@ namespace Storm.Tests
 		}
 
 		[Fact]
+		public void TheDefaultLocationGivesAMeterItsParcelsID()
+		{
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS Address (AddressKey INTEGER, Line TEXT)");
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS StormParcel (ParcelKey INTEGER, ParcelID TEXT)");
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS AssetLocation (AssetLocationKey INTEGER, Address_AddressKey INTEGER, AssetType_AssetType INTEGER, Parcel_ParcelKey INTEGER)");
+			m_Site.Rows("INSERT INTO Address (AddressKey, Line) VALUES (901, '5 Weir Ln')");
+			m_Site.Rows("INSERT INTO StormParcel (ParcelKey, ParcelID) VALUES (902, 'IV-PCL')");
+			m_Site.Rows("INSERT INTO AssetLocation (AssetLocationKey, Address_AddressKey, AssetType_AssetType, Parcel_ParcelKey) VALUES (903, 901, 88, 902)");
+			var b = new Browser(m_Site);
+			Create(b, "StormMeterApplet", "EBUnitID", "IV-MT2");
+			b.Click("btnOpenViewer");
+			b.Click("btnSave", "uccAddress", "5 Weir Ln");
+			Assert.Contains("/AssetLocationInfoPopup.aspx", b.Url);
+			b.Click("btnYes");
+			Assert.Equal("IV-PCL", b.ValueOf("EBParcel"));
+			var l_Meter = m_Site.Rows("SELECT * FROM StormMeter WHERE ID = 'IV-MT2'")[0];
+			Assert.Equal("902 IV-PCL", l_Meter["Parcel_ParcelKey"] + " " + l_Meter["Parcel_ParcelID"]);
+		}
+
+		[Fact]
 		public void AnotherInletsIDIsNotSaved()
 		{
 			var b = new Browser(m_Site);
