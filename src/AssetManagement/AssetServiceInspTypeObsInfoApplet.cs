@@ -56,21 +56,36 @@ namespace Welririx.AssetManagement
 			return r;
 		}
 
-		/// <summary>Opens the observation of the row in the form.</summary>
+		/// <summary>Opens the observation of the row in the form; its code is shown, not changed.</summary>
 		public Result OnSelectObservation(object p_Key)
 		{
-			return OpenRecord(m_CL_OBSERVATION, m_MON_SERVINSPTYPEOBS, p_Key);
+			Result r = OpenRecord(m_CL_OBSERVATION, m_MON_SERVINSPTYPEOBS, p_Key);
+			r += ShowObsCode();
+			return r;
 		}
 
 		public Result OnNewObservation()
 		{
-			return NewListRecord();
+			Result r = NewListRecord();
+			r += ShowObsCode();
+			return r;
 		}
 
 		/// <summary>Adds or changes the observation in the form; its code must be new within the inspection type.</summary>
 		public Result OnSaveObservation()
 		{
-			return SaveListRecord(m_CL_OBSERVATION, m_CL_SERVINSPTYPEOBS, "gdObservations");
+			Result r = SaveListRecord(m_CL_OBSERVATION, m_CL_SERVINSPTYPEOBS, "gdObservations");
+			r += ShowObsCode();
+			return r;
+		}
+
+		/// <summary>
+		/// The code box takes a code for a new observation only: a stored observation's severities are kept under
+		/// its code, so its code is shown read-only.
+		/// </summary>
+		private Result ShowObsCode()
+		{
+			return EnableControl("ebObsCode", !CompList.GetByID(m_CL_OBSERVATION).IsLoaded);
 		}
 
 		/// <summary>Picks or makes the observation's detail page through the popup.</summary>
