@@ -197,12 +197,7 @@ namespace Welririx.AssetManagement
 		/// <summary>Fills the safety message grid of the associated tab with the messages of the asset type.</summary>
 		protected Result LoadSafetyMessageCollection()
 		{
-			Grid l_Grid = FindControl(m_SAFETYMESSAGES) as Grid;
-			if (l_Grid == null) return Result.Success;
-			DBOperativeCollection l_Where = new DBOperativeCollection();
-			l_Where.Add(new IDOperativeByCommonID(m_CONNECTION, "SafetyMessage.AssetType", m_AssetType));
-			l_Grid.AddData(BusinessComponent.Search(typeof(SafetyMessage), l_Where, "\"SafetyMessageKey\""), false);
-			return Result.Success;
+			return SafetyMessage.FillGrid(FindControl(m_SAFETYMESSAGES) as Grid, m_AssetType);
 		}
 
 		/// <summary>

@@ -24,6 +24,10 @@ namespace Welririx.AssetManagement
 		private const string m_TABPANE = "tpServiceInsp";
 		private const string m_TABINFO = "tabInformation";
 
+		/// <summary>ID of the Safety tab and of its grid of safety messages.</summary>
+		private const string m_TABSAFETY = "tabSafety";
+		private const string m_SAFETYMESSAGES = "gdSafetyMessage";
+
 		/// <summary>Applet that adds an observation to the inspection.</summary>
 		protected virtual string m_APP_CREATEOBS
 		{
@@ -116,6 +120,17 @@ namespace Welririx.AssetManagement
 				l_Grid.CanEdit = true;
 				l_Grid.OnRowChangeRuleId = "OnSelectIndex";
 			}
+			return r;
+		}
+
+		/// <summary>
+		/// Loads the control p_Url into the tab p_TabKey (the subclasses' tab rules call it); the Safety tab's grid
+		/// then lists the safety messages of the inspection's asset type, as the info viewer's Associated tab does.
+		/// </summary>
+		public new Result FillTab(string p_SourceId, string p_TabKey, string p_Url)
+		{
+			Result r = base.FillTab(p_SourceId, p_TabKey, p_Url);
+			if (p_TabKey == m_TABSAFETY) r += SafetyMessage.FillGrid(FindControl<Grid>(m_SAFETYMESSAGES), Inspection.AssetType);
 			return r;
 		}
 

@@ -162,6 +162,18 @@ namespace Storm.Tests
 		}
 
 		[Fact]
+		public void TheSafetyTabListsTheMessagesOfTheAssetType()
+		{
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS SafetyMessage (SafetyMessageKey INTEGER, AssetType INTEGER, Message TEXT)");
+			m_Site.Rows("INSERT INTO SafetyMessage (SafetyMessageKey, AssetType, Message) VALUES (901, 87, 'Shut both valves'), (902, 30, 'Test the air')");
+			var b = new Browser(m_Site);
+			Create(b, "2032-08-10");
+			b.Tab("tpServiceInsp", "tabSafety");
+			Assert.Contains("<td>Shut both valves</td>", b.Html);
+			Assert.DoesNotContain("Test the air", b.Html);
+		}
+
+		[Fact]
 		public void AddAnObservationToAnInspection()
 		{
 			var b = new Browser(m_Site);
