@@ -109,9 +109,9 @@ namespace Storm.Tests
 		public void TheLocationPopupShowsTheAreaEnteredEachTimeItOpens()
 		{
 			var b = new Browser(m_Site);
-			Create(b, "StormMeterApplet", "EBUnitID", "IV-MT2");
-			m_Site.Rows("CREATE TABLE IF NOT EXISTS Address (AddressKey INTEGER, Line TEXT); INSERT INTO Address (AddressKey, Line) VALUES (901, '9 Popup Lane')");
-			m_Site.Rows("CREATE TABLE IF NOT EXISTS AssetLocation (AssetLocationKey INTEGER, Address_AddressKey INTEGER, AssetType_AssetType INTEGER, Area TEXT); INSERT INTO AssetLocation (AssetLocationKey, Address_AddressKey, AssetType_AssetType, Area) VALUES (902, 901, 88, 'NORTH')");
+			Create(b, "StormMeterApplet", "EBUnitID", "IV-MT3");
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS Address (AddressKey INTEGER, Line TEXT); INSERT INTO Address (AddressKey, Line) VALUES (911, '9 Popup Lane')");
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS AssetLocation (AssetLocationKey INTEGER, Address_AddressKey INTEGER, AssetType_AssetType INTEGER, Area TEXT, Parcel_ParcelKey INTEGER); INSERT INTO AssetLocation (AssetLocationKey, Address_AddressKey, AssetType_AssetType, Area) VALUES (912, 911, 88, 'NORTH')");
 			b.Click("btnOpenViewer");
 			b.Tab("TPViewer", "swpLocation");
 			b.Click("btnSave", "uccAddress", "9 Popup Lane", "EBArea", "EAST");
@@ -141,6 +141,26 @@ namespace Storm.Tests
 			b.Click("btnNext");
 			Assert.Contains("<td>IV-IN5</td>", b.Html);
 			Assert.DoesNotContain("<td>IV-IN4</td>", b.Html);
+		}
+
+		[Fact]
+		public void TheDefaultLocationGivesAMeterItsParcelsID()
+		{
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS Address (AddressKey INTEGER, Line TEXT)");
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS StormParcel (ParcelKey INTEGER, ParcelID TEXT)");
+			m_Site.Rows("CREATE TABLE IF NOT EXISTS AssetLocation (AssetLocationKey INTEGER, Address_AddressKey INTEGER, AssetType_AssetType INTEGER, Area TEXT, Parcel_ParcelKey INTEGER)");
+			m_Site.Rows("INSERT INTO Address (AddressKey, Line) VALUES (901, '5 Weir Ln')");
+			m_Site.Rows("INSERT INTO StormParcel (ParcelKey, ParcelID) VALUES (902, 'IV-PCL')");
+			m_Site.Rows("INSERT INTO AssetLocation (AssetLocationKey, Address_AddressKey, AssetType_AssetType, Parcel_ParcelKey) VALUES (903, 901, 88, 902)");
+			var b = new Browser(m_Site);
+			Create(b, "StormMeterApplet", "EBUnitID", "IV-MT2");
+			b.Click("btnOpenViewer");
+			b.Click("btnSave", "uccAddress", "5 Weir Ln");
+			Assert.Contains("/AssetLocationInfoPopup.aspx", b.Url);
+			b.Click("btnYes");
+			Assert.Equal("IV-PCL", b.ValueOf("EBParcel"));
+			var l_Meter = m_Site.Rows("SELECT * FROM StormMeter WHERE ID = 'IV-MT2'")[0];
+			Assert.Equal("902 IV-PCL", l_Meter["Parcel_ParcelKey"] + " " + l_Meter["Parcel_ParcelID"]);
 		}
 
 		[Fact]
