@@ -1,9 +1,7 @@
 using System;
-using System.Collections;
 using System.Data;
 using Welririx.Core;
 using Welririx.Core.Business;
-using Welririx.Core.Configuration;
 using Welririx.Core.Data;
 using Welririx.UI.Web;
 using Welririx.UI.Web.Controls;
@@ -233,17 +231,7 @@ namespace Welririx.AssetManagement
 		/// </summary>
 		protected Result LoadUOMDropDownBox(string ddbName, string category)
 		{
-			DropDownBox l_Box = FindControl(ddbName) as DropDownBox;
-			if (l_Box == null) return Result.Success;
-			IDictionary l_Units = ServerApplication.UnitsOfMeasureConfig.GetUnits(category);
-			if (l_Units == null || l_Units.Count == 0) return new Result(this, 30180, ResultSeverity.Error, "No units of measure of class " + category);
-			l_Box.Items.Clear();
-			foreach (DictionaryEntry l_Unit in l_Units)
-			{
-				string l_Name = ((UnitOfMeasure)l_Unit.Value).UnitName;
-				l_Box.Items.Add(new DropDownItem(l_Name, l_Name, ""));
-			}
-			return Result.Success;
+			return AssetManagementApplet.LoadUOMDropDownBox(this, ddbName, category);
 		}
 	}
 }

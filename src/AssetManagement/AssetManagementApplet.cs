@@ -107,10 +107,16 @@ namespace Welririx.AssetManagement
 		/// </summary>
 		protected Result LoadUOMDropDownBox(string ddbName, string category)
 		{
-			DropDownBox l_Box = FindControl(ddbName) as DropDownBox;
+			return LoadUOMDropDownBox(this, ddbName, category);
+		}
+
+		/// <summary>Fills the unit drop-down ddbName of p_Applet's view with the units of category (the info viewers' too).</summary>
+		internal static Result LoadUOMDropDownBox(ChildVisualApplet p_Applet, string ddbName, string category)
+		{
+			DropDownBox l_Box = p_Applet.FindControl(ddbName) as DropDownBox;
 			if (l_Box == null) return Result.Success;
 			IDictionary l_Units = ServerApplication.UnitsOfMeasureConfig.GetUnits(category);
-			if (l_Units == null || l_Units.Count == 0) return new Result(this, 30180, ResultSeverity.Error, "No units of measure of class " + category);
+			if (l_Units == null || l_Units.Count == 0) return new Result(p_Applet, 30180, ResultSeverity.Error, "No units of measure of class " + category);
 			l_Box.Items.Clear();
 			foreach (DictionaryEntry l_Unit in l_Units)
 			{
