@@ -101,9 +101,8 @@ namespace Welririx.AssetManagement.Storm
 			Result rResult = Result.Success;
 			base.SetViewTabTitle(GetLocalString("CreateAssetTitle"));
 
-			// Volume and elevation boxes are loaded with LENGTH units while capacity uses VOLUME;
-			// the pairing is as the code sets it.
-			rResult += LoadUOMDropDownBox("ddbWVolumeUOM", "LENGTH");
+			// Elevation and size boxes are loaded with LENGTH units, volume and capacity with VOLUME.
+			rResult += LoadUOMDropDownBox("ddbWVolumeUOM", "VOLUME");
 			rResult += LoadUOMDropDownBox("ddbWElevUOM", "LENGTH");
 			rResult += LoadUOMDropDownBox("ddbOElevUOM", "LENGTH");
 			rResult += LoadUOMDropDownBox("ddbCapacityUOM", "VOLUME");
