@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.Storm
         protected override Result InitialLoad(String id)
         {
             Result result = Welririx.Core.Result.Success;
-            result += LoadUOMDropDownBox("ddbWVolumeUOM", "LENGTH");
+            result += LoadUOMDropDownBox("ddbWVolumeUOM", "VOLUME");
             result += LoadUOMDropDownBox("ddbWElevUOM", "LENGTH");
             result += LoadUOMDropDownBox("ddbOElevUOM", "LENGTH");
             result += LoadUOMDropDownBox("ddbCapacityUOM", "VOLUME");
