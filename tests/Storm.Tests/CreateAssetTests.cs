@@ -40,6 +40,20 @@ namespace Storm.Tests
 		}
 
 		[Fact]
+		public void ALiftStationsWetWellVolumeIsGivenInAVolumeUnit()
+		{
+			var b = new Browser(m_Site);
+			b.Start("StormLiftStationApplet");
+			b.Click("btnNext", "EBUnitID", "CA-LS1");
+			Assert.Matches("ddbWVolumeUOM\"[^>]*><option value=\"\"></option><option value=\"cu ft\">", b.Html);
+			b.Click("btnFinish", "EBWetWellVolume", "800", "ddbWVolumeUOM", "gal");
+			Assert.Equal("gal", m_Site.Rows("SELECT * FROM StormLiftStation WHERE ID = 'CA-LS1'")[0]["WetWellVolumeUOM"]);
+			b.Click("btnOpenViewer");
+			b.Tab("TPViewer", "swpStructural");
+			Assert.Contains("<option value=\"gal\" selected=\"selected\">", b.Html);
+		}
+
+		[Fact]
 		public void AnExistingIDStopsNextAndFinish()
 		{
 			var b = new Browser(m_Site);
