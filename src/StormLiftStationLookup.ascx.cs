@@ -7,7 +7,7 @@ using Welririx.UI.Web.Controls;
 namespace Welririx.AssetManagement.Storm
 {
 	/// <summary>
-	///		Summary description for STLSLookup.
+	///		Summary description for StormLiftStationLookup.
 	/// </summary>
 	public abstract class StormLiftStationLookup : System.Web.UI.UserControl
 	{
