@@ -148,7 +148,7 @@ namespace Welririx.AssetManagement.Storm
 
         /// <summary>
         /// Popup applet used to choose details; it is declared in
-        /// STMCServiceInspTypeObsInfoApplet.cs.
+        /// STMCServiceInspectionDetailApplets.cs.
         /// </summary>
         protected override string m_APP_SERVDETAILPOP
         {
