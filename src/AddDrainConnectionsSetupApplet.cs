@@ -51,7 +51,7 @@ namespace Welririx.AssetManagement.Storm
             bool isCompAdded = true;
             // Throws if the state value was cleared or never set, because the cast to int does not
             // accept null.
-            int asssetKey = (int)GetStateValue("ASSETKEY");
+            int assetKey = (int)GetStateValue("ASSETKEY");
 
             //validate
             if (ValidatePageControls())
@@ -60,14 +60,14 @@ namespace Welririx.AssetManagement.Storm
                 IStormChannelDrainageConnection compStrmDrainageConnection = (IStormChannelDrainageConnection)CompList.GetByID(m_DRAIN);
                 if ((compStrmDrainageConnection != null))
 
-                    if (asssetKey > 1)
+                    if (assetKey > 1)
                     {
                         //this is add operation
                         if ((isCompAdded == true))
                         {
                             // The connection is linked to the channel before Add so the new row
                             // carries the asset key.
-                            compStrmDrainageConnection.StormChannelDrainageConnectionKey.AssetKey = asssetKey;
+                            compStrmDrainageConnection.StormChannelDrainageConnectionKey.AssetKey = assetKey;
                             myResult = compStrmDrainageConnection.BeginTransaction();
                             if (myResult.IsSuccess)
                             {
