@@ -93,9 +93,9 @@ namespace Welririx.AssetManagement.Storm
                 base.InitInfoViewer(objKey, m_ASSET);
                 // The row key is cast to int and used as AssetKey; the window opens only when
                 // LoadByKey succeeds.
-                int assKey = Converter.CastToInt(objKey);
+                int assetKey = Converter.CastToInt(objKey);
                 IStormNode comp = (IStormNode)CompList.GetByID(m_ASSET);
-                comp.AssetKey = assKey;
+                comp.AssetKey = assetKey;
                 lResult = comp.LoadByKey();
 
                 if (lResult.IsSuccess)
