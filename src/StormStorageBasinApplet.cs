@@ -105,11 +105,11 @@ namespace Welririx.AssetManagement.Storm
 
             if (base.ValidatePageControls())
             {
-                IStormStorageBasin storStormStorBasAsset = (IStormStorageBasin)this.CompList.GetByID(this.m_ASSET);
-                if (storStormStorBasAsset != null)
+                IStormStorageBasin storageBasin = (IStormStorageBasin)this.CompList.GetByID(this.m_ASSET);
+                if (storageBasin != null)
                 {
                     // Verify if the Storage Basin ID already exist in the database
-                    if (this.DoesUnitIDExist(storStormStorBasAsset.ID))
+                    if (this.DoesUnitIDExist(storageBasin.ID))
                     {
                         // The result is reset to Success, so a duplicate ID is shown as a field
                         // message and does not fail the call.
@@ -145,10 +145,10 @@ namespace Welririx.AssetManagement.Storm
                     // Information.
                     if (result.IsSuccess && result.Severity == Welririx.Core.ResultSeverity.Information)
                     {
-                        IStormStorageBasin storStormStorBasAsset = (IStormStorageBasin)this.CompList.GetByID(this.m_ASSET);
-                        if (storStormStorBasAsset != null)
+                        IStormStorageBasin storageBasin = (IStormStorageBasin)this.CompList.GetByID(this.m_ASSET);
+                        if (storageBasin != null)
                         {
-                            if (this.DoesUnitIDExist(storStormStorBasAsset.ID))
+                            if (this.DoesUnitIDExist(storageBasin.ID))
                             {
                                 result = Result.Success;
                                 string label = "IDExists";
@@ -159,11 +159,11 @@ namespace Welririx.AssetManagement.Storm
                             {
                                 // The asset is added first, because UpdateAssocAssets needs the
                                 // AssetKey that the add assigns.
-                                result += storStormStorBasAsset.AddAsset();
+                                result += storageBasin.AddAsset();
 
                                 if (result.IsSuccess)
                                 {
-                                    result += base.UpdateAssocAssets(storStormStorBasAsset.AssetKey);
+                                    result += base.UpdateAssocAssets(storageBasin.AssetKey);
                                 }
 
                                 if (result.IsSuccess)
@@ -174,8 +174,8 @@ namespace Welririx.AssetManagement.Storm
                                     {
                                         this.ReturnToHomePage();
                                     }
-                                    int sSBAssetKey = storStormStorBasAsset.AssetKey;
-                                    string sSBID = storStormStorBasAsset.ID;
+                                    int sSBAssetKey = storageBasin.AssetKey;
+                                    string sSBID = storageBasin.ID;
                                     string label = "SuccessAdded";
                                     result += this.LoadLocalString(ref label, "SuccessAdded");
                                     // The status applet gets the new key and ID, so it can open

@@ -156,11 +156,11 @@ namespace Welririx.AssetManagement.Storm
             Result result = Result.Success;
 
             //  Make sure the ID isn't being changed to a duplicate
-            IStormStorageBasin storStormStorBasAsset = (IStormStorageBasin)this.CompList.GetByID(m_ASSET);
+            IStormStorageBasin storageBasin = (IStormStorageBasin)this.CompList.GetByID(m_ASSET);
             // If the component is missing, nothing is saved and Success is returned.
-            if (storStormStorBasAsset != null)
+            if (storageBasin != null)
             {
-                if (this.IsDuplicateID(storStormStorBasAsset))
+                if (this.IsDuplicateID(storageBasin))
                 {
                     // A duplicate ID shows a field message and returns Success; the base update is
                     // skipped.
