@@ -111,9 +111,9 @@ namespace Welririx.AssetManagement.Storm
 				}
 			}
 
-			IStormChannel v_MTC = (IStormChannel)CompList.GetByID(m_ASSET);
-			if (v_MTC != null)
-				res += base.InitialLoad(v_MTC.AssetKey, 28);
+			IStormChannel v_Channel = (IStormChannel)CompList.GetByID(m_ASSET);
+			if (v_Channel != null)
+				res += base.InitialLoad(v_Channel.AssetKey, 28);
 		
 			return res;
 		}
