@@ -28,13 +28,13 @@ namespace Welririx.AssetManagement.Storm {
     /// </summary>
     protected override Result DeleteInspection(int InspKey) {
       Result res   = Result.Success;
-      ISTNDServiceInspection col = (ISTNDServiceInspection)this.NewComponent("Welririx.AssetManagement.Storm.STNDServiceInspection",this.CurrentUser);
-      ((ISTNDServiceInspectionBase)col).InspectionNumber = InspKey;
-      res = ((IComponent)col).LoadByKey();
+      ISTNDServiceInspection inspection = (ISTNDServiceInspection)this.NewComponent("Welririx.AssetManagement.Storm.STNDServiceInspection",this.CurrentUser);
+      ((ISTNDServiceInspectionBase)inspection).InspectionNumber = InspKey;
+      res = ((IComponent)inspection).LoadByKey();
       // No data found counts as success here, so a missing inspection is not deleted and the load
       // result is returned.
       if(res.IsSuccess && !res.IsNoDataFound) {
-        res = ((IComponent)col).Delete();
+        res = ((IComponent)inspection).Delete();
       }
       return res;
     }
