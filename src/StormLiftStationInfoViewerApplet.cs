@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement.Storm
         public Result DeleteGridData()
         {
             Result result = Welririx.Core.Result.Success;
-            bool needToCommiting = true;
+            bool needToCommit = true;
 
             GridState gridState = GetControlValue(VContext.SourceID) as GridState;
 
@@ -346,7 +346,7 @@ namespace Welririx.AssetManagement.Storm
                     // succeeded; on failure, the deleted row stays pending in the grid state.
                     if (result.IsSuccess)
                     {
-                        if (needToCommiting)
+                        if (needToCommit)
                         {
                             result = gridState.AcceptEdits();
                         }
