@@ -1182,7 +1182,7 @@ namespace Welririx.AssetManagement.Storm
         /// <summary>
         /// After the reading popup closes, the grid is reloaded whatever the popup returns.
         /// </summary>
-        public Result OnMeterReadingPopupClose(params object[] p_GridState)
+        public Result OnMeterReadingPopupClose(params object[] p_Values)
         {
             Result l_Result = Result.Success;
             l_Result += LoadMeterReadingGrid();
