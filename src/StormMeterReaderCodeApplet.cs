@@ -149,14 +149,14 @@ namespace Welririx.AssetManagement.Storm
 
             if (res.IsSuccess)
             {
-                string strWaterMeterReaderCode = this.GetSessionValue(GetStateValue("WaterMeterReaderCode"));
+                string strMeterReaderCode = this.GetSessionValue(GetStateValue("WaterMeterReaderCode"));
                 string strMode = this.GetSessionValue(GetStateValue("Mode"));
 
                 // Edit mode is used only when a code was also stored; edit mode with no code falls
                 // through to add mode.
-                if (strMode.Equals(m_EDITMode) && strWaterMeterReaderCode != Welririx.Core.Business.NullDefault.StringDefault)
+                if (strMode.Equals(m_EDITMode) && strMeterReaderCode != Welririx.Core.Business.NullDefault.StringDefault)
                 {
-                    res += this.OpenPopUpinEditMode(strWaterMeterReaderCode);
+                    res += this.OpenPopUpinEditMode(strMeterReaderCode);
                     if (res.IsSuccess)
                     {
                         // Edit saves need right 8668 and add saves need right 8267; without it the
