@@ -58,13 +58,13 @@ using System.Web.UI;
 				result = base.SetDefaultValues();
 				if (result.IsSuccess)
 				{
-					IStormManhole IstormManhole = NewComponent("Welririx.AssetManagement.Storm.StormManhole") as IStormManhole; 
+					IStormManhole stormManhole = NewComponent("Welririx.AssetManagement.Storm.StormManhole") as IStormManhole; 
 					// AutoLoad is off because this is a new record with nothing to load yet.
-					IstormManhole.AutoLoad = false;
+					stormManhole.AutoLoad = false;
 					// Child collections are processed recursively so linked data is saved along
 					// with the manhole.
-					IstormManhole.ProcessCollectionsRecursively = true; 
-					CompList.Add(IstormManhole, m_ASSET);
+					stormManhole.ProcessCollectionsRecursively = true; 
+					CompList.Add(stormManhole, m_ASSET);
 				}
 			}
 			catch (Exception ex)
@@ -104,11 +104,11 @@ using System.Web.UI;
 			if (ValidatePageControls())
 			{
 				// Get the object
-				IStormManhole IstormManhole = CompList.GetByID(m_ASSET) as IStormManhole;
-				if(IstormManhole != null)
+				IStormManhole stormManhole = CompList.GetByID(m_ASSET) as IStormManhole;
+				if(stormManhole != null)
 				{
 					// Ensure that unitID does not Exist already
-					if (DoesUnitIDExist(IstormManhole.ID))
+					if (DoesUnitIDExist(stormManhole.ID))
 					{
 						// Result is reset to Success so the duplicate ID only shows a validation
 						// message and is not a hard failure.
@@ -146,11 +146,11 @@ using System.Web.UI;
 						if (res.Severity == ResultSeverity.Information)
 						{
 							// Get the object
-							IStormManhole IstormManhole = CompList.GetByID(m_ASSET) as IStormManhole; 
-							if(IstormManhole != null)
+							IStormManhole stormManhole = CompList.GetByID(m_ASSET) as IStormManhole; 
+							if(stormManhole != null)
 							{
 								// Ensure that unitID does not Exist already
-								if (DoesUnitIDExist(IstormManhole.ID))
+								if (DoesUnitIDExist(stormManhole.ID))
 								{
 									res = Result.Success;
                                     string sMessage = "IDExists";
@@ -159,14 +159,14 @@ using System.Web.UI;
 								}
 								else
 								{
-									res += IstormManhole.AddAsset();
+									res += stormManhole.AddAsset();
 									
 									// Update the associated changes
 									if (res.IsSuccess)
 									{
 										// Linked assets need the AssetKey that AddAsset assigns,
 										// so this must run after a successful add.
-										res += UpdateAssocAssets(IstormManhole.AssetKey);
+										res += UpdateAssocAssets(stormManhole.AssetKey);
 									}
 									// On Successful add
 									if (res.IsSuccess)
@@ -179,8 +179,8 @@ using System.Web.UI;
 											ReturnToHomePage();
 										}
 
-										int key          = IstormManhole.AssetKey;
-										string id        = IstormManhole.ID;  
+										int key          = stormManhole.AssetKey;
+										string id        = stormManhole.ID;  
 										string sMessage  = "SuccessAdded";
 										res += LoadLocalString(ref sMessage, "SuccessAdded");
 		                                

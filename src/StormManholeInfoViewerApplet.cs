@@ -69,10 +69,10 @@ namespace Welririx.AssetManagement.Storm
 				InitInfoViewer(objKey, m_ASSET);
 				// Load asset data
 				int assetKey = Converter.CastToInt(objKey);
-				IStormManhole IstormManhole = (IStormManhole)CompList.GetByID(m_ASSET);
-				IstormManhole.AssetKey = assetKey;
+				IStormManhole stormManhole = (IStormManhole)CompList.GetByID(m_ASSET);
+				stormManhole.AssetKey = assetKey;
 
-				result = IstormManhole.LoadByKey();
+				result = stormManhole.LoadByKey();
 				if (result.IsSuccess)
 				{
 					result =  OpenWindow(PagePath + "/StormManhole/StormManholeInfoViewer.aspx", Width, Height);
@@ -113,9 +113,9 @@ namespace Welririx.AssetManagement.Storm
                 }
 			}
             		
-			IStormManhole IstormManhole = (IStormManhole)CompList.GetByID(m_ASSET);
-			if (IstormManhole != null)
-				result += InitialLoad(IstormManhole.AssetKey,30);
+			IStormManhole stormManhole = (IStormManhole)CompList.GetByID(m_ASSET);
+			if (stormManhole != null)
+				result += InitialLoad(stormManhole.AssetKey,30);
             
 			return result;
 		}
@@ -187,10 +187,10 @@ namespace Welririx.AssetManagement.Storm
 		{
 			Result result = Result.Success;
             
-			IStormManhole IstormManhole = (IStormManhole)CompList.GetByID(m_ASSET);
-			if (IstormManhole != null)
+			IStormManhole stormManhole = (IStormManhole)CompList.GetByID(m_ASSET);
+			if (stormManhole != null)
 			{
-				if(IsDuplicateID(IstormManhole))
+				if(IsDuplicateID(stormManhole))
 				{
 					result = Result.Success;
                     string sMessage = "IDExists";
