@@ -39,10 +39,10 @@ namespace Welririx.AssetManagement.Storm
 		protected bool DoesUnitIDExist(string UnitID)
 		{
 			Result result = Result.Success;
-			IStormLevee pInvLevee = (IStormLevee)this.NewComponent("Welririx.AssetManagement.Storm.StormLevee");
-			pInvLevee.ID = UnitID;
+			IStormLevee stormLevee = (IStormLevee)this.NewComponent("Welririx.AssetManagement.Storm.StormLevee");
+			stormLevee.ID = UnitID;
 
-			result = pInvLevee.LoadByID();
+			result = stormLevee.LoadByID();
 			return !result.IsNoDataFound;
 		}
 		#endregion Private Methods
@@ -62,11 +62,11 @@ namespace Welririx.AssetManagement.Storm
 			// across calls.
 			if (this.CompList.GetByID(m_ASSET) == null)
 			{
-				IStormLevee pInvLevee = (IStormLevee)ServerApplication.NewComponent(
+				IStormLevee stormLevee = (IStormLevee)ServerApplication.NewComponent(
 					"Welririx.AssetManagement.Storm.StormLevee",null, this.CurrentUser);
 				// Set so the levee's child collections are processed with it.
-				pInvLevee.ProcessCollectionsRecursively = true;
-				this.CompList.Add(pInvLevee, m_ASSET);
+				stormLevee.ProcessCollectionsRecursively = true;
+				this.CompList.Add(stormLevee, m_ASSET);
 			}
 
 			return m_hrResult;
@@ -110,10 +110,10 @@ namespace Welririx.AssetManagement.Storm
 
 			if (this.ValidatePageControls())
 			{
-				IStormLevee pInvLevee = (IStormLevee)CompList.GetByID(m_ASSET);
-				if (pInvLevee != null)
+				IStormLevee stormLevee = (IStormLevee)CompList.GetByID(m_ASSET);
+				if (stormLevee != null)
 				{
-					if (this.DoesUnitIDExist(pInvLevee.ID))
+					if (this.DoesUnitIDExist(stormLevee.ID))
 					{
 						// Resets the result so the duplicate ID is reported as a message, not a
 						// failure.
@@ -160,12 +160,12 @@ namespace Welririx.AssetManagement.Storm
 					// other outcome is reported as a failure.
 					if(m_hrResult.IsSuccess && m_hrResult.Severity == ResultSeverity.Information)
 					{
-						IStormLevee pInvLevee = (IStormLevee)CompList.GetByID(m_ASSET);
-						if (pInvLevee != null)
+						IStormLevee stormLevee = (IStormLevee)CompList.GetByID(m_ASSET);
+						if (stormLevee != null)
 						{
 							// Checked again here because the ID may have been taken after the
 							// create step passed.
-							if (this.DoesUnitIDExist(pInvLevee.ID))
+							if (this.DoesUnitIDExist(stormLevee.ID))
 							{
 								m_hrResult = Result.Success;
 								string IDExistsMsgStr = "IDExists";
@@ -176,11 +176,11 @@ namespace Welririx.AssetManagement.Storm
 							{
 								// The associated assets are saved only after the add succeeds,
 								// since they need the new asset key.
-								m_hrResult += pInvLevee.AddAsset();
+								m_hrResult += stormLevee.AddAsset();
 								if(m_hrResult.IsSuccess)
 								{
 									//save the associated assets ....
-									m_hrResult+=this.UpdateAssocAssets(pInvLevee.AssetKey);
+									m_hrResult+=this.UpdateAssocAssets(stormLevee.AssetKey);
 								}
 								if(m_hrResult.IsSuccess)
 								{
@@ -188,8 +188,8 @@ namespace Welririx.AssetManagement.Storm
 										this.ReturnToHomePage();
 									// The key and ID are read after the add, so they hold the
 									// saved values for the status applet.
-									int inKey = pInvLevee.AssetKey;
-									string idStr = pInvLevee.ID;
+									int inKey = stormLevee.AssetKey;
+									string idStr = stormLevee.ID;
 									string successMsg = "SuccessAdded";
 									m_hrResult += this.LoadLocalString(ref successMsg, "SuccessAdded");
 									this.CallChildApplet("Welririx.AssetManagement.AssetManagementStatusApplet",
