@@ -140,9 +140,9 @@ namespace Welririx.AssetManagement.Storm
                     if (this.DoesUnitIDExist(comp.ID))
                     {
                         lResult = Result.Success;
-                        string relateMesg = "IDExists";
-                        lResult += this.LoadLocalString(ref relateMesg, "IDExists");
-                        this.SetValidationMessage("EBUnitID", relateMesg);
+                        string idExistsMessage = "IDExists";
+                        lResult += this.LoadLocalString(ref idExistsMessage, "IDExists");
+                        this.SetValidationMessage("EBUnitID", idExistsMessage);
                     }
                     else
                     {
@@ -179,9 +179,9 @@ namespace Welririx.AssetManagement.Storm
                             if (this.DoesUnitIDExist(comp.ID))
                             {
                                 lResult = Result.Success;
-                                string relateMesg = "IDExists";
-                                lResult += this.LoadLocalString(ref relateMesg, "IDExists");
-                                this.OpenMessageBox(relateMesg);
+                                string idExistsMessage = "IDExists";
+                                lResult += this.LoadLocalString(ref idExistsMessage, "IDExists");
+                                this.OpenMessageBox(idExistsMessage);
                             }
                             
                             else

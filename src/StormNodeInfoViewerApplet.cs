@@ -230,9 +230,9 @@ namespace Welririx.AssetManagement.Storm
                 if (this.IsDuplicateID(comp))
                 {
                     lResult = Result.Success;
-                    string relateMesg = "IDExists";
-                    lResult += this.LoadLocalString(ref relateMesg, "IDExists");
-                    this.SetValidationMessage("EBUnitID", relateMesg);
+                    string idExistsMessage = "IDExists";
+                    lResult += this.LoadLocalString(ref idExistsMessage, "IDExists");
+                    this.SetValidationMessage("EBUnitID", idExistsMessage);
                 }
                 else
                 {
