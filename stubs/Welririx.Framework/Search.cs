@@ -147,14 +147,14 @@ namespace Welririx.Search
 			return r;
 		}
 
-		public Result InitView(bool isModal, bool b) { return InitView(isModal, b, "~/Search/" + GetType().Name + ".ascx"); }
-		public Result InitView(bool isModal, bool b, string url) { return InitView(isModal, b, url, null); }
+		public Result InitView(bool isModal, bool searchOnLoad) { return InitView(isModal, searchOnLoad, "~/Search/" + GetType().Name + ".ascx"); }
+		public Result InitView(bool isModal, bool searchOnLoad, string url) { return InitView(isModal, searchOnLoad, url, null); }
 
-		/// <summary>Opens the search view; with b set the search runs when the view first shows.</summary>
-		public Result InitView(bool isModal, bool b, string url, DBOperativeCollection ops)
+		/// <summary>Opens the search view; with searchOnLoad set the search runs when the view first shows.</summary>
+		public Result InitView(bool isModal, bool searchOnLoad, string url, DBOperativeCollection ops)
 		{
 			m_InitialOps = ops;
-			m_SearchOnLoad = b;
+			m_SearchOnLoad = searchOnLoad;
 			return OpenModalWindow(url, Width, Height, null);
 		}
 
