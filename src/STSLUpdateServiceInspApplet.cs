@@ -99,28 +99,28 @@ namespace Welririx.AssetManagement.Storm
 			Result myResults = Result.Success;
 			// The source ID in VContext is cast to string as well. Each tab loads its own .ascx
 			// file under StormServiceLine.
-			myResults = this.FillTab((string) this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Info.ascx");									
+			myResults = this.FillTab(this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Info.ascx");									
 			return myResults;
 		}
 
 		public Result SwapRule_Safety(params object[] keys)
 		{
 			Result myResults = Result.Success;
-			myResults = this.FillTab((string) this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Safety.ascx");									
+			myResults = this.FillTab(this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Safety.ascx");									
 			return myResults;
 		}
 
 		public Result SwapRule_Attachments(params object[] keys)
 		{
 			Result myResults = Result.Success;
-			myResults = this.FillTab((string) this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Attach.ascx");									
+			myResults = this.FillTab(this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Attach.ascx");									
 			return myResults;
 		}
 
 		public Result SwapRule_Comments(params object[] keys)
 		{
 			Result myResults = Result.Success;
-			myResults = this.FillTab((string) this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Comments.ascx");									
+			myResults = this.FillTab(this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Comments.ascx");									
 			return myResults;
 		}
 
@@ -131,7 +131,7 @@ namespace Welririx.AssetManagement.Storm
 		public Result SwapRule_Usage(params object[] keys)
 		{
 			Result myResults = Result.Success;
-			myResults = this.FillTab((string) this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Usage.ascx");			
+			myResults = this.FillTab(this.VContext.SourceID, (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Usage.ascx");			
 			if (myResults.IsSuccess)
 			{
 				// The refresh result is merged with the fill result.
@@ -143,7 +143,7 @@ namespace Welririx.AssetManagement.Storm
 		public Result SwapRule_Schedules(params object[] keys)
 		{
 			Result myResults = Result.Success;
-			myResults = this.FillTab((string) this.VContext.SourceID,  (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Schedules.ascx");									
+			myResults = this.FillTab(this.VContext.SourceID,  (string)keys[0], this.PagePath + "/StormServiceLine/STSLUpdateServiceInsp_Schedules.ascx");									
 			return myResults;
 		}
 		#endregion

@@ -101,7 +101,7 @@ namespace Welririx.AssetManagement.Storm
 				foreach(TabPage tabPage in v_TP.Controls)
 				{
 					// Each tab is bound to this applet instance so its postbacks return here.
-					tabPage.AppletId = ((Welririx.Core.Context)VContext).InstanceId;
+					tabPage.AppletId = VContext.InstanceId;
 					switch(tabPage.Method)
 					{
 						case "Rule_swpLocation":

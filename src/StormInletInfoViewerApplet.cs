@@ -112,7 +112,7 @@ namespace Welririx.AssetManagement.Storm
                 foreach (TabPage page in tpViewer.Controls)
 				{
 					page.AppletId = VContext.InstanceId;
-					switch((String)page.Method)
+					switch(page.Method)
                     {
                         case "Rule_swpLocation":
                             result = page.LoadContent(PagePath + "/StormInlet/STINViewer_Location.ascx");

@@ -137,7 +137,7 @@ namespace Welririx.AssetManagement.Storm
    // errors.
    if(ValidatePageControls())
    {
-    IStormMain oStmn = (IStormMain)((IStormMain)this.CompList.GetByID(m_ASSET));
+    IStormMain oStmn = (IStormMain)this.CompList.GetByID(m_ASSET);
 
     if(oStmn !=null)
     {
@@ -199,7 +199,7 @@ namespace Welririx.AssetManagement.Storm
 
      if (oRes.IsSuccess && oRes.Severity == ResultSeverity.Information)
      {
-      IStormMain oStmn = (IStormMain)((IStormMain)this.CompList.GetByID(m_ASSET));
+      IStormMain oStmn = (IStormMain)this.CompList.GetByID(m_ASSET);
 
       if (oStmn != null)
       {

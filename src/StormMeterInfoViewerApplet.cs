@@ -103,7 +103,7 @@ namespace Welririx.AssetManagement.Storm
                     
                     
                     int l_Input_Asset_Key = Converter.CastToInt(objKey);
-                    IStormMeter l_Component = (IStormMeter)CompList.GetByID(m_STORMMETER) as IStormMeter;
+                    IStormMeter l_Component = (IStormMeter)CompList.GetByID(m_STORMMETER);
                     if (l_Component != null)
                     {
                         l_Component.AssetKey = l_Input_Asset_Key;
@@ -533,7 +533,7 @@ namespace Welririx.AssetManagement.Storm
             // SetDefaultValues seeds it with an empty string so this ToString call has a value,
             // and an empty value means the container is not on the page, so the register layout is
             // left alone.
-            String l_UccRegID = ((object)GetStateValue("UccRegID")).ToString();
+            String l_UccRegID = GetStateValue("UccRegID").ToString();
 
             if (l_UccRegID.Length > 0)
             {
@@ -572,7 +572,7 @@ namespace Welririx.AssetManagement.Storm
                 }
                 else
                 {
-                    l_Result += new Result(this, (long)ResultCodesApplet.NOStormMeter, ResultSeverity.Error, "Unable to load Storm Meter in OnChangeMeterType.");
+                    l_Result += new Result(this, ResultCodesApplet.NOStormMeter, ResultSeverity.Error, "Unable to load Storm Meter in OnChangeMeterType.");
                 }
             }
 
