@@ -26,7 +26,7 @@ namespace Welririx.AssetManagement.Storm
 		/// </summary>
 		protected override int m_AssetType
 		{
-			get { return   87; }
+			get { return   (int)AssetType.StormBackflowPreventer; }
 		}
 
 		/// <summary>

@@ -22,7 +22,7 @@ namespace Welririx.AssetManagement.Storm
 		{
 			get
 			{
-				return 87; // Asset Type for Storm Backflow Preventers
+				return (int)AssetType.StormBackflowPreventer; // Asset Type for Storm Backflow Preventers
 			}
 		}
 

@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement.Storm
 		{
 			get 
 			{ 
-				return 28; 
+				return (int)AssetType.StormChannel; 
 			}
 		}
 

@@ -22,7 +22,7 @@ namespace Welririx.AssetManagement.Storm
 
         protected override int m_AssetType
         {
-            get { return 28; }
+            get { return (int)AssetType.StormChannel; }
         }
 
         /// <summary>

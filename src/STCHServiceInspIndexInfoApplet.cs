@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Storm
             get 
             {
                 // Same asset type code as the inspection type and lookup applets.
-                return 28; //STCH
+                return (int)AssetType.StormChannel; //STCH
             }
         }
 

@@ -23,7 +23,7 @@ namespace Welririx.AssetManagement.Storm
         /// </summary>
         protected override int m_AssetType
         {
-            get { return 29; }
+            get { return (int)AssetType.StormInlet; }
         }
         /// <summary>
         /// The base class builds the whole inspection type setup from these monikers and applet

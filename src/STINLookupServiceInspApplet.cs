@@ -18,7 +18,7 @@ namespace Welririx.AssetManagement.Storm
         }
         protected override int m_AssetType
         {
-            get { return 29; }
+            get { return (int)AssetType.StormInlet; }
         }
 
         /// <summary>

@@ -14,7 +14,7 @@ namespace Welririx.AssetManagement.Storm
         /// </summary>
         protected override int m_AssetType
         {
-            get { return 29; }
+            get { return (int)AssetType.StormInlet; }
         }
         protected override string m_MON_SERVINSPNDX
         {

@@ -199,7 +199,7 @@ namespace Welririx.AssetManagement.Storm
         /// </summary>
         protected override int m_AssetType
         {
-            get { return 117; }
+            get { return (int)AssetType.StormMeterComponent; }
         }
 
         /// <summary>

@@ -26,7 +26,7 @@ namespace Welririx.AssetManagement.Storm
         {
             // Asset type code 117 is shared by every Storm meter component applet in this set; the
             // index info and lookup applets return the same value and must stay in step.
-            get { return 117; }
+            get { return (int)AssetType.StormMeterComponent; }
         }
         
         /// <summary>

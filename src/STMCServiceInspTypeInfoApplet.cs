@@ -87,7 +87,7 @@ namespace Welririx.AssetManagement.Storm
         {
             // Asset type 117 must match the value in STMCInspectionTypeApplet so that indexes
             // filter against the same asset type.
-            get { return 117; }
+            get { return (int)AssetType.StormMeterComponent; }
         }
 
         protected override string m_MON_SERVINSPNDX

@@ -30,7 +30,7 @@ namespace Welririx.AssetManagement.Storm
         /// <summary>
         /// Asset type code the base lookup uses to filter inspections to storm mains.
         /// </summary>
-        protected override int m_AssetType { get { return 31; } }
+        protected override int m_AssetType { get { return (int)AssetType.StormMain; } }
 
         /// <summary>
         /// Delete is attempted only when the inspection loads; an unknown number returns the

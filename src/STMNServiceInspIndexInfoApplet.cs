@@ -17,7 +17,7 @@ namespace Welririx.AssetManagement.Storm
         /// </summary>
         protected override int m_AssetType
         {
-            get { return 31; }
+            get { return (int)AssetType.StormMain; }
         }
 
         protected override String m_MON_SERVINSPNDX

@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement.Storm
 		/// Asset type code shared by the index info and lookup applets; keep all three equal or the
 		/// screens filter different asset types.
 		/// </summary>
-		protected override int m_AssetType {get {return 72; } }
+		protected override int m_AssetType {get {return (int)AssetType.StormMiscellaneous; } }
 		protected override string m_MON_SERVINSPTYPEOBS	{get{return "Welririx.AssetManagement.Storm.STMSServiceInspectionTypeObservation";}}
 		protected override string m_MON_SERVINSPTYPESEV	{get{return "Welririx.AssetManagement.Storm.STMSServiceInspectionTypeObSeverity";}}
 		protected override string m_MON_SERVINSPTYPE	{get{return "Welririx.AssetManagement.Storm.STMSServiceInspectionType";}}

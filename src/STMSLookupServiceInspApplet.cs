@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement.Storm
 		/// </summary>
 		protected override string PageUrl { get { return PagePath + "/StormMiscellaneous/STMSLookupServiceInsp.ascx"; } }
 
-		protected override int m_AssetType { get { return 72; } }
+		protected override int m_AssetType { get { return (int)AssetType.StormMiscellaneous; } }
 
 		/// <summary>
 		/// Loads by key before deleting; if no row is found, nothing is deleted and the load result

@@ -17,7 +17,7 @@ namespace Welririx.AssetManagement.Storm
 		/// <summary>
 		/// Same asset type code as the inspection type and lookup applets.
 		/// </summary>
-		protected override int m_AssetType { get { return 72; } }
+		protected override int m_AssetType { get { return (int)AssetType.StormMiscellaneous; } }
 		protected override string m_MON_SERVINSPNDX	{get{return "Welririx.AssetManagement.Storm.STMSServiceInspectionTypeIndex";}}
 		
 		/// <summary>

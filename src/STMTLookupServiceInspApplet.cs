@@ -31,7 +31,7 @@ namespace Welririx.AssetManagement.Storm
 
         protected override int m_AssetType
         {
-            get { return 88; }
+            get { return (int)AssetType.StormMeter; }
         }
 
         /// <summary>

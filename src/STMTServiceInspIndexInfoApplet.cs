@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement.Storm
     {
         protected override int m_AssetType
         {
-            get { return 88; }
+            get { return (int)AssetType.StormMeter; }
         }
         
         protected override string m_MON_SERVINSPNDX

@@ -19,7 +19,7 @@ namespace Welririx.AssetManagement.Storm {
     /// Storm node asset type code; other applets for this module (index info, lookup) use the same
     /// 32 and must stay in step with it.
     /// </summary>
-    protected override int m_AssetType { get { return 32; } }
+    protected override int m_AssetType { get { return (int)AssetType.StormNode; } }
 
     /// <summary>
     /// Monikers are full type names resolved at run time, so a rename of the storm class breaks

@@ -21,7 +21,7 @@ namespace Welririx.AssetManagement.Storm {
     /// <summary>
     /// Storm node asset type code; same as the inspection type applet.
     /// </summary>
-    protected override int m_AssetType { get { return 32; } }
+    protected override int m_AssetType { get { return (int)AssetType.StormNode; } }
 
     /// <summary>
     /// Loads the inspection by number, then deletes it only when it was found.

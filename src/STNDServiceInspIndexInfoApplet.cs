@@ -16,7 +16,7 @@ namespace Welririx.AssetManagement.Storm {
     /// <summary>
     /// Same storm node asset type code used by the inspection type applet; keep them equal.
     /// </summary>
-    protected override int m_AssetType { get { return 32; } }
+    protected override int m_AssetType { get { return (int)AssetType.StormNode; } }
     protected override string m_MON_SERVINSPNDX { get { return "Welririx.AssetManagement.Storm.STNDServiceInspectionTypeIndex"; } }
 
     /// <summary>

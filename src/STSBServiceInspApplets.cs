@@ -274,7 +274,7 @@ namespace Welririx.AssetManagement.Storm
         {
             // Numeric asset type code passed to the base lookup; it has to stay the same as the
             // code the base uses for storage basins.
-            get { return 108; }
+            get { return (int)AssetType.StormStorageBasin; }
         }   
 
 

@@ -33,7 +33,7 @@ namespace Welririx.AssetManagement.Storm
 			get
 			{
 				// Returned to the base lookup as this applet's asset type code.
-				return 33;
+				return (int)AssetType.StormServiceLine;
 			}
 		}
 		#endregion

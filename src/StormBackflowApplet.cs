@@ -69,7 +69,7 @@ namespace Welririx.AssetManagement.Storm
 
 			// The unit-of-measure list is loaded before base.InitialLoad, and the result from both
 			// calls is combined so a failure in either one is kept.
-			result += base.InitialLoad(87);
+			result += base.InitialLoad((int)AssetType.StormBackflowPreventer);
 
 			return result;
         }

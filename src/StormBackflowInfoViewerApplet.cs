@@ -109,7 +109,7 @@ namespace Welririx.AssetManagement.Storm
 			if (unit != null)
 			{
 				// Runs only when the component is registered, using its already loaded key.
-				r = r + this.InitialLoad(unit.AssetKey, 87);
+				r = r + this.InitialLoad(unit.AssetKey, (int)AssetType.StormBackflowPreventer);
 			}
 
 			return r;

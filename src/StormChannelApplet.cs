@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement.Storm
 
 			// Errors from any drop-down load are accumulated into res rather than stopping the
 			// remaining loads.
-			res += base.InitialLoad(28);
+			res += base.InitialLoad((int)AssetType.StormChannel);
 		
 			return res;
 		}

@@ -113,7 +113,7 @@ namespace Welririx.AssetManagement.Storm
 
 			IStormChannel v_Channel = (IStormChannel)CompList.GetByID(m_ASSET);
 			if (v_Channel != null)
-				res += base.InitialLoad(v_Channel.AssetKey, 28);
+				res += base.InitialLoad(v_Channel.AssetKey, (int)AssetType.StormChannel);
 		
 			return res;
 		}

@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement.Storm
 			retval += LoadUOMDropDownBox("ddbIDepthUOM", "LENGTH");
 			retval += LoadUOMDropDownBox("ddbODepthUOM", "LENGTH");
 
-			retval += InitialLoad(29);
+			retval += InitialLoad((int)AssetType.StormInlet);
 
 			return retval;
 		}

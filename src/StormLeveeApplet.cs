@@ -95,7 +95,7 @@ namespace Welririx.AssetManagement.Storm
 			hrResult += LoadUOMDropDownBox("ddbDSlopeUOM","LENGTH");
 
 			//Now call up to the base method to get the rest of the fields.
-			hrResult += this.InitialLoad(111);
+			hrResult += this.InitialLoad((int)AssetType.StormLevee);
 
 			return hrResult;
 		}

@@ -107,8 +107,8 @@ namespace Welririx.AssetManagement.Storm
 			rResult += LoadUOMDropDownBox("ddbOElevUOM", "LENGTH");
 			rResult += LoadUOMDropDownBox("ddbCapacityUOM", "VOLUME");
 			rResult += LoadUOMDropDownBox("ddbSizeUOM", "LENGTH");
-			// The base applies its own loading with the number 77 passed as given.
-			rResult += base.InitialLoad(77); 
+			// The base applies its own loading for the lift station asset type.
+			rResult += base.InitialLoad((int)AssetType.StormLiftStation); 
 			
 			return rResult;
 		}

@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Storm
             {
                 // The base result is added to the tab result, so a failure in either one is kept.
                 // This step is skipped if the lift station component was never registered.
-                result += base.InitialLoad(stlsAsset.AssetKey, 77);
+                result += base.InitialLoad(stlsAsset.AssetKey, (int)AssetType.StormLiftStation);
             }
 
             return result;

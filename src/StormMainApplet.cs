@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Storm
    res +=LoadUOMDropDownBox("ddbDElevUOM", "LENGTH");
    res +=LoadUOMDropDownBox("ddbJtLengthUOM", "LENGTH");
    res +=LoadUOMDropDownBox("ddbGWLevelUOM", "LENGTH");
-   res += InitialLoad(31);
+   res += InitialLoad((int)AssetType.StormMain);
    return res;
   }
 

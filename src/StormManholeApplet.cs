@@ -88,7 +88,7 @@ using System.Web.UI;
 			result += LoadUOMDropDownBox("ddbDistUOM", "LENGTH");
 			
 			//Load the dropdown boxes
-			result += InitialLoad(30);
+			result += InitialLoad((int)AssetType.StormManhole);
 
 			return result;
 		}

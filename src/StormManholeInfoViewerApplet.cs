@@ -115,7 +115,7 @@ namespace Welririx.AssetManagement.Storm
             		
 			IStormManhole stormManhole = (IStormManhole)CompList.GetByID(m_ASSET);
 			if (stormManhole != null)
-				result += InitialLoad(stormManhole.AssetKey,30);
+				result += InitialLoad(stormManhole.AssetKey,(int)AssetType.StormManhole);
             
 			return result;
 		}

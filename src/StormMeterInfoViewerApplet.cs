@@ -33,7 +33,7 @@ namespace Welririx.AssetManagement.Storm
         private const string m_LOCATIONHISTORYMoniker = "Welririx.AssetManagement.LocationHistory";
         private const string m_ASSETMoniker = "Welririx.AssetManagement.Asset";
         private const string m_ADDRESSMoniker = "Welririx.Property.Address";
-        private const int m_AssetType = 88;
+        private const int m_AssetType = (int)AssetType.StormMeter;
         private const string m_ASSET = "StormMeter";
         private const string m_NODE_EXP = "/ENUMS/ENUM[@type and @type=\"Welririx.AssetManagement.Storm.MeterRegisterConfig\"]";
         private const string m_MeterReading_PopupMoniker = "Welririx.AssetManagement.ManageSTMTReadingApplet";
@@ -1148,7 +1148,7 @@ namespace Welririx.AssetManagement.Storm
             }
             else
             {
-                l_Result += new Result(this, 0, ResultSeverity.Information, "LoadMeterReadingGrid:- Unable to load Storm Meter object.");
+                l_Result += new Result(this, ResultCodesApplet.NOStormMeter, ResultSeverity.Information, "LoadMeterReadingGrid:- Unable to load Storm Meter object.");
             }
 
             if (l_Result.IsSuccess)

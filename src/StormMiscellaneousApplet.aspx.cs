@@ -82,7 +82,7 @@ namespace Welririx.AssetManagement.Storm
 
             // The 72 is passed through to the base load unchanged; the info viewer passes the same
             // value.
-            res += InitialLoad(72);
+            res += InitialLoad((int)AssetType.StormMiscellaneous);
 
             return res;
         }

@@ -124,7 +124,7 @@ namespace Welririx.AssetManagement.Storm
             {
                 // res is combined with +=, so a location tab load failure still lets the asset
                 // load run.
-                res += InitialLoad(obj.AssetKey, 72);
+                res += InitialLoad(obj.AssetKey, (int)AssetType.StormMiscellaneous);
             }
 
             return res;

@@ -116,7 +116,7 @@ namespace Welririx.AssetManagement.Storm
             // load dropdown
             lResult += LoadUOMDropDownBox("ddbDistUOM", "LENGTH");
 
-            lResult += base.InitialLoad(32);
+            lResult += base.InitialLoad((int)AssetType.StormNode);
 
             return lResult;
         }

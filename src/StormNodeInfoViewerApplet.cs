@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Storm
             {
                 // Skipped when the component is missing, so the result then reflects only the tab
                 // loading.
-                lResult += base.InitialLoad(comp.AssetKey, 32);
+                lResult += base.InitialLoad(comp.AssetKey, (int)AssetType.StormNode);
             }
             return lResult;
         }

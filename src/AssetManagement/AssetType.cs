@@ -3,7 +3,7 @@ using Welririx.Core.Business;
 
 namespace Welririx.AssetManagement
 {
-	/// <summary>Asset type codes of the storm assets (the same codes the applets pass as literals).</summary>
+	/// <summary>Asset type codes of the storm assets.</summary>
 	public enum AssetType
 	{
 		/// <summary>Storm channel (STCH).</summary>
@@ -45,10 +45,10 @@ namespace Welririx.AssetManagement
 		/// <summary>Storm meter component (STMC).</summary>
 		StormMeterComponent = 117,
 
-		/// <summary>Storm meter register (STMR); no literal code in the applets.</summary>
+		/// <summary>Storm meter register (STMR).</summary>
 		StormMeterRegister = 118,
 
-		/// <summary>Storm pump (STP); no literal code in the applets.</summary>
+		/// <summary>Storm pump (STP).</summary>
 		STPPump = 121
 	}
 }
