@@ -21,20 +21,20 @@ namespace Welririx.AssetManagement.Storm {
     /// <summary>
     /// Storm node asset type code; same as the inspection type applet.
     /// </summary>
-    protected override int m_AssetType { get { return 32; } }
+    protected override int m_AssetType { get { return (int)AssetType.StormNode; } }
 
     /// <summary>
     /// Loads the inspection by number, then deletes it only when it was found.
     /// </summary>
     protected override Result DeleteInspection(int InspKey) {
       Result res   = Result.Success;
-      ISTNDServiceInspection col = (ISTNDServiceInspection)this.NewComponent("Welririx.AssetManagement.Storm.STNDServiceInspection",this.CurrentUser);
-      ((ISTNDServiceInspectionBase)col).InspectionNumber = InspKey;
-      res = ((IComponent)col).LoadByKey();
+      ISTNDServiceInspection inspection = (ISTNDServiceInspection)this.NewComponent("Welririx.AssetManagement.Storm.STNDServiceInspection",this.CurrentUser);
+      ((ISTNDServiceInspectionBase)inspection).InspectionNumber = InspKey;
+      res = ((IComponent)inspection).LoadByKey();
       // No data found counts as success here, so a missing inspection is not deleted and the load
       // result is returned.
       if(res.IsSuccess && !res.IsNoDataFound) {
-        res = ((IComponent)col).Delete();
+        res = ((IComponent)inspection).Delete();
       }
       return res;
     }

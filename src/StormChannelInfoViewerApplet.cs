@@ -101,7 +101,7 @@ namespace Welririx.AssetManagement.Storm
 				foreach(TabPage tabPage in v_TP.Controls)
 				{
 					// Each tab is bound to this applet instance so its postbacks return here.
-					tabPage.AppletId = ((Welririx.Core.Context)VContext).InstanceId;
+					tabPage.AppletId = VContext.InstanceId;
 					switch(tabPage.Method)
 					{
 						case "Rule_swpLocation":
@@ -111,9 +111,9 @@ namespace Welririx.AssetManagement.Storm
 				}
 			}
 
-			IStormChannel v_MTC = (IStormChannel)CompList.GetByID(m_ASSET);
-			if (v_MTC != null)
-				res += base.InitialLoad(v_MTC.AssetKey, 28);
+			IStormChannel v_Channel = (IStormChannel)CompList.GetByID(m_ASSET);
+			if (v_Channel != null)
+				res += base.InitialLoad(v_Channel.AssetKey, (int)AssetType.StormChannel);
 		
 			return res;
 		}

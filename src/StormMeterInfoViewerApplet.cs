@@ -33,7 +33,7 @@ namespace Welririx.AssetManagement.Storm
         private const string m_LOCATIONHISTORYMoniker = "Welririx.AssetManagement.LocationHistory";
         private const string m_ASSETMoniker = "Welririx.AssetManagement.Asset";
         private const string m_ADDRESSMoniker = "Welririx.Property.Address";
-        private const int m_AssetType = 88;
+        private const int m_AssetType = (int)AssetType.StormMeter;
         private const string m_ASSET = "StormMeter";
         private const string m_NODE_EXP = "/ENUMS/ENUM[@type and @type=\"Welririx.AssetManagement.Storm.MeterRegisterConfig\"]";
         private const string m_MeterReading_PopupMoniker = "Welririx.AssetManagement.ManageSTMTReadingApplet";
@@ -103,7 +103,7 @@ namespace Welririx.AssetManagement.Storm
                     
                     
                     int l_Input_Asset_Key = Converter.CastToInt(objKey);
-                    IStormMeter l_Component = (IStormMeter)CompList.GetByID(m_STORMMETER) as IStormMeter;
+                    IStormMeter l_Component = (IStormMeter)CompList.GetByID(m_STORMMETER);
                     if (l_Component != null)
                     {
                         l_Component.AssetKey = l_Input_Asset_Key;
@@ -533,7 +533,7 @@ namespace Welririx.AssetManagement.Storm
             // SetDefaultValues seeds it with an empty string so this ToString call has a value,
             // and an empty value means the container is not on the page, so the register layout is
             // left alone.
-            String l_UccRegID = ((object)GetStateValue("UccRegID")).ToString();
+            String l_UccRegID = GetStateValue("UccRegID").ToString();
 
             if (l_UccRegID.Length > 0)
             {
@@ -572,7 +572,7 @@ namespace Welririx.AssetManagement.Storm
                 }
                 else
                 {
-                    l_Result += new Result(this, (long)ResultCodesApplet.NOStormMeter, ResultSeverity.Error, "Unable to load Storm Meter in OnChangeMeterType.");
+                    l_Result += new Result(this, ResultCodesApplet.NOStormMeter, ResultSeverity.Error, "Unable to load Storm Meter in OnChangeMeterType.");
                 }
             }
 
@@ -1148,7 +1148,7 @@ namespace Welririx.AssetManagement.Storm
             }
             else
             {
-                l_Result += new Result(this, 0, ResultSeverity.Information, "LoadMeterReadingGrid:- Unable to load Storm Meter object.");
+                l_Result += new Result(this, ResultCodesApplet.NOStormMeter, ResultSeverity.Information, "LoadMeterReadingGrid:- Unable to load Storm Meter object.");
             }
 
             if (l_Result.IsSuccess)
@@ -1182,7 +1182,7 @@ namespace Welririx.AssetManagement.Storm
         /// <summary>
         /// After the reading popup closes, the grid is reloaded whatever the popup returns.
         /// </summary>
-        public Result OnMeterReadingPopupClose(params object[] p_GridState)
+        public Result OnMeterReadingPopupClose(params object[] p_Values)
         {
             Result l_Result = Result.Success;
             l_Result += LoadMeterReadingGrid();

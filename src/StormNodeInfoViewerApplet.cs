@@ -93,9 +93,9 @@ namespace Welririx.AssetManagement.Storm
                 base.InitInfoViewer(objKey, m_ASSET);
                 // The row key is cast to int and used as AssetKey; the window opens only when
                 // LoadByKey succeeds.
-                int assKey = Converter.CastToInt(objKey);
+                int assetKey = Converter.CastToInt(objKey);
                 IStormNode comp = (IStormNode)CompList.GetByID(m_ASSET);
-                comp.AssetKey = assKey;
+                comp.AssetKey = assetKey;
                 lResult = comp.LoadByKey();
 
                 if (lResult.IsSuccess)
@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Storm
             {
                 // Skipped when the component is missing, so the result then reflects only the tab
                 // loading.
-                lResult += base.InitialLoad(comp.AssetKey, 32);
+                lResult += base.InitialLoad(comp.AssetKey, (int)AssetType.StormNode);
             }
             return lResult;
         }
@@ -230,9 +230,9 @@ namespace Welririx.AssetManagement.Storm
                 if (this.IsDuplicateID(comp))
                 {
                     lResult = Result.Success;
-                    string relateMesg = "IDExists";
-                    lResult += this.LoadLocalString(ref relateMesg, "IDExists");
-                    this.SetValidationMessage("EBUnitID", relateMesg);
+                    string idExistsMessage = "IDExists";
+                    lResult += this.LoadLocalString(ref idExistsMessage, "IDExists");
+                    this.SetValidationMessage("EBUnitID", idExistsMessage);
                 }
                 else
                 {

@@ -146,7 +146,7 @@ namespace Welririx.AssetManagement.Storm
             {
                 // The base result is added to the tab result, so a failure in either one is kept.
                 // This step is skipped if the lift station component was never registered.
-                result += base.InitialLoad(stlsAsset.AssetKey, 77);
+                result += base.InitialLoad(stlsAsset.AssetKey, (int)AssetType.StormLiftStation);
             }
 
             return result;
@@ -160,7 +160,7 @@ namespace Welririx.AssetManagement.Storm
         protected override Result InitialLoad(String id)
         {
             Result result = Welririx.Core.Result.Success;
-            result += LoadUOMDropDownBox("ddbWVolumeUOM", "LENGTH");
+            result += LoadUOMDropDownBox("ddbWVolumeUOM", "VOLUME");
             result += LoadUOMDropDownBox("ddbWElevUOM", "LENGTH");
             result += LoadUOMDropDownBox("ddbOElevUOM", "LENGTH");
             result += LoadUOMDropDownBox("ddbCapacityUOM", "VOLUME");
@@ -283,7 +283,7 @@ namespace Welririx.AssetManagement.Storm
         public Result DeleteGridData()
         {
             Result result = Welririx.Core.Result.Success;
-            bool needToCommiting = true;
+            bool needToCommit = true;
 
             GridState gridState = GetControlValue(VContext.SourceID) as GridState;
 
@@ -346,7 +346,7 @@ namespace Welririx.AssetManagement.Storm
                     // succeeded; on failure, the deleted row stays pending in the grid state.
                     if (result.IsSuccess)
                     {
-                        if (needToCommiting)
+                        if (needToCommit)
                         {
                             result = gridState.AcceptEdits();
                         }
